@@ -1,0 +1,9 @@
+namespace MDAUnitTests.Services.Implementation.Vortaltests
+{
+    /// <summary>
+    /// Concrete service type; overrides of the virtual operations belong here.
+    /// </summary>
+    public class VortaltestsService : VortaltestsServiceGenerated
+    {
+    }
+}
