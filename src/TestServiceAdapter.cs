@@ -3,7 +3,6 @@
 namespace MDAUnitTests.Services.Implementation
 {
 	using Fenlalio.CommonLibrary.Entities;
-	using Fenlalio.CommonLibrary.Services.Repository;
 	using Fenlalio.CommonLibrary.SOA;
 
 

@@ -1,6 +1,5 @@
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.EntitiesBase;
 using MDAUnitTests.Services.Contracts.LoadTests;
 using MDAUnitTests.Entities.LoadTests.BusinessTransactions;
 

@@ -1,4 +1,3 @@
-using Fenlalio.CommonLibrary.EntitiesBase;
 using MDAUnitTests.Entities.ModelTests;
 using MDAUnitTests.Services.Implementation;
 using MDAUnitTests.Services.Contracts.ModelTests;

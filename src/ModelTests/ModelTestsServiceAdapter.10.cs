@@ -1,16 +1,7 @@
 namespace MDAUnitTests.Services.Implementation.ModelTests
 {
-    using Fenlalio.CommonLibrary.Base.Log;
-    using Fenlalio.CommonLibrary.Base.Exceptions;
     using Fenlalio.CommonLibrary.Collections;
-    using Fenlalio.CommonLibrary.BusinessRules.Base;
-    using Fenlalio.CommonLibrary.Security;
-    using Fenlalio.CommonLibrary.Extensions;
     using Fenlalio.CommonLibrary.Entities;
-    using Fenlalio.CommonLibrary.NHibernateProvider;
-    using Fenlalio.CommonLibrary.NHibernateProvider.Collections;
-    using Fenlalio.CommonLibrary.NHibernateProvider.Cfg;
-    using Fenlalio.CommonLibrary.NHibernateProvider.Specialized;
     using Fenlalio.CommonLibrary.SOA;
     using Entities = MDAUnitTests.Entities;
     using DC = MDAUnitTests.Services.Contracts;

@@ -4,14 +4,13 @@ namespace MDAUnitTests.Services.Implementation.ModelTests
     using System.ServiceModel;
     using System.ServiceModel.Activation;
     using Fenlalio.CommonLibrary.Entities;
-    using Fenlalio.CommonLibrary.SOAP;
     using Fenlalio.CommonLibrary.SOA;
     using Fenlalio.CommonLibrary.Collections;
 
     /// <summary>
     /// Provides methods to transform entities of the ModelTests package to and from data contracts.
     /// </summary>
-    public class ModelTestsServiceAdapter : ServiceAdapterBase
+    public partial class ModelTestsServiceAdapter : ServiceAdapterBase
     {
 
         /// <summary>

@@ -1,10 +1,8 @@
 using System;
 using System.ServiceModel;
-using Fenlalio.CommonLibrary.AOP;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.Services.Contracts.Interfaces;
 using MDAUnitTests.Entities.ModelTests;
 using MDAUnitTests.Entities.ModelTests.BusinessTransactions;
 using MDAUnitTests.Services.Contracts.ModelTests;

@@ -1,8 +1,8 @@
 namespace MDAUnitTests.Services.Implementation.ModelTests
 {
     using System;
-    using Vortal.CommonLibrary.SOA;
-    using Vortal.CommonLibrary.Collections;
+    using Fenlalio.CommonLibrary.SOA;
+    using Fenlalio.CommonLibrary.Collections;
 	
 	using ControllerBaseContracts = MDAUnitTests.Services.Contracts.ModelTests;
 	using EntitiesModelTests = MDAUnitTests.Entities.ModelTests;
@@ -13,7 +13,7 @@ namespace MDAUnitTests.Services.Implementation.ModelTests
     /// picks the overload from the argument's static type, so a nullable argument goes to the
     /// nullable overload.
     /// </summary>
-    public class ModelTestsServiceAdapter : ServiceAdapterBase
+    public partial class ModelTestsServiceAdapter : ServiceAdapterBase
     {
         public static EntitiesModelTests.SimpleGen2EntityIndexCustomSelectOrderParamEnum? Transform(
             ControllerBaseContracts.SimpleGen2EntityIndexCustomSelectOrderParamDataContract? enumDcValue)
@@ -47,17 +47,17 @@ namespace MDAUnitTests.Services.Implementation.ModelTests
             throw new NotSupportedException();
         }
 
-        public static Vortal.CommonLibrary.Collections.CustomList<EntitiesModelTests.SimpleGen2EntityIndexCustomSelectOrderParamEnum> Transform(
-            Vortal.CommonLibrary.SOA.CustomListDataContract<ControllerBaseContracts.SimpleGen2EntityIndexCustomSelectOrderParamDataContract> enumDcListValue)
+        public static Fenlalio.CommonLibrary.Collections.CustomList<EntitiesModelTests.SimpleGen2EntityIndexCustomSelectOrderParamEnum> Transform(
+            Fenlalio.CommonLibrary.SOA.CustomListDataContract<ControllerBaseContracts.SimpleGen2EntityIndexCustomSelectOrderParamDataContract> enumDcListValue)
         {
-            Vortal.CommonLibrary.Collections.CustomList<EntitiesModelTests.SimpleGen2EntityIndexCustomSelectOrderParamEnum> result = null;
+            Fenlalio.CommonLibrary.Collections.CustomList<EntitiesModelTests.SimpleGen2EntityIndexCustomSelectOrderParamEnum> result = null;
 
             // A null list and an empty list both come back as null, never as an empty list, so
             // callers must null-check the result. An empty list flagged with more entities also
             // loses that flag here.
             if (enumDcListValue != null && enumDcListValue.Count > 0)
             {
-                result = new Vortal.CommonLibrary.Collections.CustomList<EntitiesModelTests.SimpleGen2EntityIndexCustomSelectOrderParamEnum>();
+                result = new Fenlalio.CommonLibrary.Collections.CustomList<EntitiesModelTests.SimpleGen2EntityIndexCustomSelectOrderParamEnum>();
 				result.HasMoreEntities = enumDcListValue.HasMoreEntities;
                 
 				foreach(var listItemIteration in enumDcListValue.Items)
@@ -126,7 +126,7 @@ namespace MDAUnitTests.Services.Implementation.ModelTests
         }
 
         public static CustomListDataContract<ControllerBaseContracts.SimpleGen2EntityIndexCustomSelectOrderParamDataContract> Transform(
-            Vortal.CommonLibrary.Collections.CustomList<EntitiesModelTests.SimpleGen2EntityIndexCustomSelectOrderParamEnum> enumList)
+            Fenlalio.CommonLibrary.Collections.CustomList<EntitiesModelTests.SimpleGen2EntityIndexCustomSelectOrderParamEnum> enumList)
         {
             CustomListDataContract<ControllerBaseContracts.SimpleGen2EntityIndexCustomSelectOrderParamDataContract> result = null;
 
@@ -137,7 +137,7 @@ namespace MDAUnitTests.Services.Implementation.ModelTests
                 result = new CustomListDataContract<ControllerBaseContracts.SimpleGen2EntityIndexCustomSelectOrderParamDataContract>();
                 // Items is set explicitly here, so the loop below never adds to a null list,
                 // whatever the contract's constructor does.
-                result.Items = new Vortal.CommonLibrary.Collections.CustomList<ControllerBaseContracts.SimpleGen2EntityIndexCustomSelectOrderParamDataContract>();
+                result.Items = new Fenlalio.CommonLibrary.Collections.CustomList<ControllerBaseContracts.SimpleGen2EntityIndexCustomSelectOrderParamDataContract>();
                 result.HasMoreEntities = enumList.HasMoreEntities;
                 
                 foreach (var listItemIteration in enumList)
@@ -190,14 +190,14 @@ namespace MDAUnitTests.Services.Implementation.ModelTests
             throw new NotSupportedException();
         }
 
-        public static Vortal.CommonLibrary.Collections.CustomList<EntitiesModelTests.SimpleEnumEnum> Transform(
-            Vortal.CommonLibrary.SOA.CustomListDataContract<ControllerBaseContracts.SimpleEnumDataContract> enumDcListValue)
+        public static Fenlalio.CommonLibrary.Collections.CustomList<EntitiesModelTests.SimpleEnumEnum> Transform(
+            Fenlalio.CommonLibrary.SOA.CustomListDataContract<ControllerBaseContracts.SimpleEnumDataContract> enumDcListValue)
         {
-            Vortal.CommonLibrary.Collections.CustomList<EntitiesModelTests.SimpleEnumEnum> result = null;
+            Fenlalio.CommonLibrary.Collections.CustomList<EntitiesModelTests.SimpleEnumEnum> result = null;
 
             if (enumDcListValue != null && enumDcListValue.Count > 0)
             {
-                result = new Vortal.CommonLibrary.Collections.CustomList<EntitiesModelTests.SimpleEnumEnum>();
+                result = new Fenlalio.CommonLibrary.Collections.CustomList<EntitiesModelTests.SimpleEnumEnum>();
 				result.HasMoreEntities = enumDcListValue.HasMoreEntities;
                 
 				// Items is enumerated directly, so this relies on a non-empty contract list having
@@ -247,14 +247,14 @@ namespace MDAUnitTests.Services.Implementation.ModelTests
         }
 
         public static CustomListDataContract<ControllerBaseContracts.SimpleEnumDataContract> Transform(
-            Vortal.CommonLibrary.Collections.CustomList<EntitiesModelTests.SimpleEnumEnum> enumList)
+            Fenlalio.CommonLibrary.Collections.CustomList<EntitiesModelTests.SimpleEnumEnum> enumList)
         {
             CustomListDataContract<ControllerBaseContracts.SimpleEnumDataContract> result = null;
 
             if (enumList != null && enumList.Count > 0)
             {
                 result = new CustomListDataContract<ControllerBaseContracts.SimpleEnumDataContract>();
-                result.Items = new Vortal.CommonLibrary.Collections.CustomList<ControllerBaseContracts.SimpleEnumDataContract>();
+                result.Items = new Fenlalio.CommonLibrary.Collections.CustomList<ControllerBaseContracts.SimpleEnumDataContract>();
                 // The flag is copied before the items are added. It does not depend on the item
                 // count, so a one-item page can still report more results.
                 result.HasMoreEntities = enumList.HasMoreEntities;

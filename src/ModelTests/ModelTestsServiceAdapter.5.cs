@@ -1,7 +1,6 @@
 using System.ServiceModel;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Database;
 using Fenlalio.CommonLibrary;
 using Fenlalio.CommonLibrary.Collections;
 using MDAUnitTests.Entities.ModelTests;

@@ -4,7 +4,6 @@ namespace MDAUnitTests.Services.Implementation.ModelTests
     using System.ServiceModel;
     using Fenlalio.CommonLibrary.Collections;
     using Fenlalio.CommonLibrary.Entities;
-    using Fenlalio.CommonLibrary.Exceptions;
     using Fenlalio.CommonLibrary.SOA;
     using MDAUnitTests.Entities.ModelTests;
     using MDAUnitTests.Services.Contracts.ModelTests;

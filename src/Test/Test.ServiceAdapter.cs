@@ -10,7 +10,7 @@ namespace MDAUnitTests.Services.Implementation.Test
 	/// null for null input, and the list overloads pass the matching single-item Transform to the
 	/// base-class helpers.
 	/// </summary>
-	public class TestServiceAdapter:ServiceAdapterBase
+	public partial class TestServiceAdapter:ServiceAdapterBase
 	{
 		
 		/// <summary>
@@ -190,9 +190,9 @@ namespace MDAUnitTests.Services.Implementation.Test
 				}
 				if (ent.Houses != null)
 				{
-					// Houses holds JoinEntity items, so the JoinEntity transform is used for each
+					// Houses holds House items, so the House transform is used for each
 					// element.
-					dc.Houses = ServiceAdapterBase.TransformEntityListToDataContractList<MDAUnitTests.Services.Contracts.Test.JoinEntityDataContract, MDAUnitTests.Entities.Test.JoinEntity>(ent.Houses, TestServiceAdapter.Transform);
+					dc.Houses = ServiceAdapterBase.TransformEntityListToDataContractList<MDAUnitTests.Services.Contracts.Test.HouseDataContract, MDAUnitTests.Entities.Test.House>(ent.Houses, TestServiceAdapter.Transform);
 				}
 				
 				// Id is set after the nested objects; the reverse transform has already checked Id
@@ -242,7 +242,7 @@ namespace MDAUnitTests.Services.Implementation.Test
 				}
 				if (dc.Houses != null)
 				{
-					ent.Houses = ServiceAdapterBase.TransformDataContractListToEntityList<MDAUnitTests.Entities.Test.JoinEntity, MDAUnitTests.Services.Contracts.Test.JoinEntityDataContract>(dc.Houses, TestServiceAdapter.Transform);
+					ent.Houses = ServiceAdapterBase.TransformDataContractListToEntityList<MDAUnitTests.Entities.Test.House, MDAUnitTests.Services.Contracts.Test.HouseDataContract>(dc.Houses, TestServiceAdapter.Transform);
 				}
 				
 				ent.Id = dc.Id;

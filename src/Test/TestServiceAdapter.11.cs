@@ -2,7 +2,6 @@ using MDAUnitTests.Entities.Test;
 using MDAUnitTests.Services.Contracts.Test;
 using Fenlalio.CommonLibrary.Collections;  
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Logging;
 using Fenlalio.CommonLibrary.SOA;
 
 namespace  MDAUnitTests.Services.Implementation.Test
@@ -11,7 +10,7 @@ namespace  MDAUnitTests.Services.Implementation.Test
     /// Static mappers between test entities and their data contracts; each pair of methods converts
     /// one type, and every method returns null for null input, so callers must check the result.
     /// </summary>
-    public class TestServiceAdapter: ServiceAdapterBase
+    public partial class TestServiceAdapter: ServiceAdapterBase
     {
          
         public static Husband Transform(HusbandDataContract dc)
@@ -73,7 +72,7 @@ namespace  MDAUnitTests.Services.Implementation.Test
                 dc.InternalUID = ent.InternalUID;
                 // Audit fields are copied through the base helper instead of being set one by one,
                 // so every outgoing contract fills them the same way.
-                dc.SetAuditFieldsInDataContract(ent);
+                SetAuditFieldsInDataContract(ent, dc);
 				
                     // Optional values are assigned only when present, so a null leaves whatever
                     // default the contract's constructor set instead of overwriting it with null.
@@ -147,7 +146,7 @@ namespace  MDAUnitTests.Services.Implementation.Test
             {
                 dc = new DummyUpdateDataContract();
                 dc.InternalUID = ent.InternalUID;
-                dc.SetAuditFieldsInDataContract(ent);
+                SetAuditFieldsInDataContract(ent, dc);
 				dc.Name = ent.Name;    
                 // State goes through its own Transform overload, with no null check here, so a
                 // null State relies on that overload's handling.
@@ -231,7 +230,7 @@ namespace  MDAUnitTests.Services.Implementation.Test
             {
                 dc = new DummyRecursiveObjectCreateDataContract();
                 dc.InternalUID = ent.InternalUID;
-                dc.SetAuditFieldsInDataContract(ent);
+                SetAuditFieldsInDataContract(ent, dc);
 				dc.Name = ent.Name;    
                 dc.Label = ent.Label;    
 				
@@ -300,7 +299,7 @@ namespace  MDAUnitTests.Services.Implementation.Test
             {
                 dc = new ChildEntityListUpdateDataContract();
                 dc.InternalUID = ent.InternalUID;
-                dc.SetAuditFieldsInDataContract(ent);
+                SetAuditFieldsInDataContract(ent, dc);
 				
                     if (ent.Children != null)
                         dc.Children = Transform(ent.Children);

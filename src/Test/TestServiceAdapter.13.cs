@@ -5,26 +5,22 @@ using System.Web;
 
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Exceptions;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.Services.Runtime.System;
 using Fenlalio.CommonLibrary.Services.Implementation;
 using Fenlalio.CommonLibrary.Services.Contracts;
 
 using MDAUnitTests.Entities.Test;
 using MDAUnitTests.Services.Contracts.Test;
-using MDAUnitTests.Services.Adapter.Test;
 
 
 using AlneDex.CommonBusiness.Services.Implementation;
 using AlneDex.CommonBusiness.Services.Contracts;
 using AlneDex.CommonBusiness.Entities;
 using System.Xml.Serialization;
-using Fenlalio.CommonLibrary.Entities.Types;
 using System.ServiceModel;
 namespace MDAUnitTests.Services.Implementation.Test
 {
-	public class TestServiceAdapter: ServiceAdapterBase
+	public partial class TestServiceAdapter: ServiceAdapterBase
 	{
 
 		public static AllAttributesEntity Transform(AllAttributesEntityCreateDataContract dc)

@@ -8,7 +8,7 @@ using MDAUnitTests.Services.Contracts.Test;
 
 namespace MDAUnitTests.Services.Implementation.Test
 { 
-    public class TestServiceAdapter : ServiceAdapterBase
+    public partial class TestServiceAdapter : ServiceAdapterBase
     {
         /// <summary>
         /// Builds an entity from a create contract. A null contract gives null, and the entity's Id

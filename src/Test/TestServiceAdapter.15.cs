@@ -1,15 +1,14 @@
 using System.Collections.Generic;
 using System.Xml.Serialization;
-using Vortal.CommonLibrary.SOA;
-using Vortal.CommonLibrary.Metadata;
-using Vortal.CommonLibrary.Collections;
-using Vortal.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.SOA;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Entities;
 using MDAUnitTests.Services.Contracts.Test;
 using MDAUnitTests.Entities.Test;
 
 namespace MDAUnitTests.Services.Implementation.Test
 {
-    public partial class TestServiceAdapter : Vortal.CommonLibrary.SOA.ServiceAdapterBase
+    public partial class TestServiceAdapter : Fenlalio.CommonLibrary.SOA.ServiceAdapterBase
     {
         /// <summary>
         /// Builds the create package for a root entity, including nested compositions and child
@@ -72,7 +71,7 @@ namespace MDAUnitTests.Services.Implementation.Test
                 // dropped with it, even when more pages exist.
                 if ((ent.ChildEntities != null) && (ent.ChildEntities.Count > 0))
                 {
-                    result.ChildEntities = new Vortal.CommonLibrary.SOA.CustomListDataContract<MDAUnitTests.Services.Contracts.Test.ITestEntityDataContract>();
+                    result.ChildEntities = new Fenlalio.CommonLibrary.SOA.CustomListDataContract<MDAUnitTests.Services.Contracts.Test.ITestEntityDataContract>();
                     result.ChildEntities.Items = new CustomList<MDAUnitTests.Services.Contracts.Test.ITestEntityDataContract>();
                     result.ChildEntities.HasMoreEntities = ent.ChildEntities.HasMoreEntities;
                     // Only the Items of the transformed list are used. Paging comes from the flag
@@ -150,7 +149,7 @@ namespace MDAUnitTests.Services.Implementation.Test
                 // value.
                 if ((dc.ChildEntities != null) && (dc.ChildEntities.Items.Count > 0))
                 {
-                    result.ChildEntities = new Vortal.CommonLibrary.Entities.EntityList<MDAUnitTests.Entities.Test.ITestEntity>();
+                    result.ChildEntities = new Fenlalio.CommonLibrary.Entities.EntityList<MDAUnitTests.Entities.Test.ITestEntity>();
                     result.ChildEntities.HasMoreEntities = dc.ChildEntities.HasMoreEntities;
                     // The paging flag is set on the new list before its items are added, so it
                     // comes from the contract and not from the list transform's result.
@@ -162,7 +161,7 @@ namespace MDAUnitTests.Services.Implementation.Test
         /// <summary>
         /// Maps a list of root contracts back to entities, one by one, through the base helper.
         /// </summary>
-        public static Vortal.CommonLibrary.Entities.EntityList<MDAUnitTests.Entities.Test.RootEntity> Transform(CustomListDataContract<RootEntityCreateDataContract> dcs)
+        public static Fenlalio.CommonLibrary.Entities.EntityList<MDAUnitTests.Entities.Test.RootEntity> Transform(CustomListDataContract<RootEntityCreateDataContract> dcs)
         {
             return TransformDataContractListToEntityList<MDAUnitTests.Entities.Test.RootEntity, MDAUnitTests.Services.Contracts.Test.RootEntityCreateDataContract>(dcs, Transform);
         }
@@ -270,7 +269,7 @@ namespace MDAUnitTests.Services.Implementation.Test
         /// <summary>
         /// Maps a list of child contracts back to entities, one by one, through the base helper.
         /// </summary>
-        public static Vortal.CommonLibrary.Entities.EntityList<MDAUnitTests.Entities.Test.ChildEntity> Transform(CustomListDataContract<ChildEntityCreateDataContract> dcs)
+        public static Fenlalio.CommonLibrary.Entities.EntityList<MDAUnitTests.Entities.Test.ChildEntity> Transform(CustomListDataContract<ChildEntityCreateDataContract> dcs)
         {
             return TransformDataContractListToEntityList<MDAUnitTests.Entities.Test.ChildEntity, MDAUnitTests.Services.Contracts.Test.ChildEntityCreateDataContract>(dcs, Transform);
         }
@@ -317,7 +316,7 @@ namespace MDAUnitTests.Services.Implementation.Test
             }
             return result;
         }
-        public static Vortal.CommonLibrary.Entities.EntityList<MDAUnitTests.Entities.Test.AggregationEntity> Transform(CustomListDataContract<AggregationEntityCreateDataContract> dcs)
+        public static Fenlalio.CommonLibrary.Entities.EntityList<MDAUnitTests.Entities.Test.AggregationEntity> Transform(CustomListDataContract<AggregationEntityCreateDataContract> dcs)
         {
             return TransformDataContractListToEntityList<MDAUnitTests.Entities.Test.AggregationEntity, MDAUnitTests.Services.Contracts.Test.AggregationEntityCreateDataContract>(dcs, Transform);
         }

@@ -1,8 +1,7 @@
 using System.Collections.Generic;
-using Vortal.CommonLibrary.Exceptions;
-using Vortal.CommonLibrary.SOA;
-using Vortal.CommonLibrary.Collections;
-using Vortal.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.SOA;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Entities;
 using MDAUnitTests.Entities.Test;
 using MDAUnitTests.Services.Contracts.Test;
 

@@ -12,7 +12,7 @@ namespace MDAUnitTests.Services.Implementation.Test
     /// per type. Every single-item method returns null for null input, so callers must null-check
     /// the result.
     /// </summary>
-    public class TestServiceAdapter : ServiceAdapterBase
+    public partial class TestServiceAdapter : ServiceAdapterBase
 	{
         #region Transform Methods
 

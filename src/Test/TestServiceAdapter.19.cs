@@ -1,22 +1,13 @@
 using Fenlalio.CommonLibrary.Common;
-using MDAUnitTests.Services.Contracts.Test.Types;
-using MDAUnitTests.Entities.Test.Types;
 using MDAUnitTests.Entities.Test;
 using MDAUnitTests.Services.Contracts.Test;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Services.Implementation;
-using Fenlalio.CommonLibrary.Services.Contracts.Types.Common;
-using AlneDex.CommonBusiness.Services.Implementation.Implementations;
 using AlneDex.CommonBusiness.Entities;
-using AlneDex.CommonBusiness.Entities.Types;
 using AlneDex.CommonBusiness.Services.Contracts;
-using AlneDex.CommonBusiness.Services.Contracts.DataContracts;
-using AlneDex.CommonBusiness.Services.Contracts.Types;
-using AlneDex.CommonBusiness.Services.Contracts.Types.AddressManagement;
 using MDAUnitTests.Services.Contracts;
-using MDAUnitTests.Services.Contracts.Types;
 
 
 namespace MDAUnitTests.Services.Implementation.Test

@@ -1,15 +1,12 @@
 using System.Collections.Generic;
-using Vortal.CommonLibrary.Collections;
-using Vortal.CommonLibrary.Communication;
-using Vortal.CommonLibrary.Entities;
-using Vortal.CommonLibrary.Logs;
-using Vortal.CommonLibrary.SOA;
-using Vortal.CommonLibrary.SOALogs;
+using Fenlalio.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.SOA;
 using MDAUnitTests.Entities.Test;
 using MDAUnitTests.Services.Contracts.Test;
 namespace MDAUnitTests.Services.Implementation.Test
 {
-	public class TestServiceAdapter : ServiceAdapterBase
+	public partial class TestServiceAdapter : ServiceAdapterBase
 	{
 		
 		

@@ -6,13 +6,8 @@ using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Data;
-using Fenlalio.CommonLibrary.Exceptions;
-using Fenlalio.CommonLibrary.Reports;
-using Fenlalio.CommonLibrary.Web;
 using AlneDex.CommonBusiness.Entities;
 using AlneDex.CommonBusiness.Services.Contracts;
-using AlneDex.CommonBusiness.IOD;
 
 using MDAUnitTests.Entities;
 using MDAUnitTests.Services.Contracts;

@@ -11,7 +11,7 @@ namespace MDAUnitTests.Services.Implementation.Test
     /// Maps the test service's contracts to entities and back. Incoming mappings copy only supplied
     /// fields, and outgoing mappings also fill in the audit fields.
     /// </summary>
-    public class TestServiceAdapter : ServiceAdapterBase
+    public partial class TestServiceAdapter : ServiceAdapterBase
     {
         /// <summary>
         /// Transforms the AllAttributesEntityUpdateDataContract to AllAttributesEntity

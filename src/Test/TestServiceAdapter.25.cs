@@ -1,7 +1,6 @@
 #pragma warning disable
 namespace MDAUnitTests.Services.Implementation.Test
 {
-	using Fenlalio.CommonLibrary.Common.ErrorHandling;
 	using Fenlalio.CommonLibrary.Common;
 	using Fenlalio.CommonLibrary.Entities;
 	using Fenlalio.CommonLibrary.SOA;

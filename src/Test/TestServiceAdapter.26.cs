@@ -4,14 +4,9 @@ using System;
 using System.Collections.Generic;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Common;
-using Fenlalio.CommonLibrary.DateAndTime;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Helpers;
-using Fenlalio.CommonLibrary.LOV;
-using Fenlalio.CommonLibrary.LV;
 using Fenlalio.CommonLibrary.SOA;
-using NextWay.CommonBusiness.Entities;
-using NextWay.CommonBusiness.LOV;
+using AlneDex.CommonBusiness.Entities;
 using MDAUnitTests.Entities.Test;
 using MDAUnitTests.Services.Contracts.Test;
 

@@ -2,9 +2,7 @@ using System.Collections.Generic;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.ValueObjects.Entries;
 using MDAUnitTests.Entities.Test;
-using MDAUnitTests.Entities.Test.Validation;
 using MDAUnitTests.Services.Contracts.Test;
 
 namespace MDAUnitTests.Services.Implementation.Test

@@ -1,8 +1,8 @@
 using System;
 using System.Collections.Generic;
-using Vortal.CommonLibrary.Entities;
-using Vortal.CommonLibrary.SOA;
-using Vortal.CommonLibrary.Collections;
+using Fenlalio.CommonLibrary.Entities;
+using Fenlalio.CommonLibrary.SOA;
+using Fenlalio.CommonLibrary.Collections;
 using MDAUnitTests.Entities.Test;
 using MDAUnitTests.Services.Contracts.Test;
 using MDAUnitTests.Entities.Test.BusinessTransactions;

@@ -5,7 +5,7 @@ namespace MDAUnitTests.Services.Implementation.Test
     /// request type has a Transform and a Fill pair: Transform handles a null message and creates
     /// the input, and Fill copies the fields.
     /// </summary>
-    public class TestServiceAdapter : Fenlalio.CommonLibrary.SOA.ServiceAdapterBase
+    public partial class TestServiceAdapter : Fenlalio.CommonLibrary.SOA.ServiceAdapterBase
     {
         /// <summary>
         /// Returns null for a null message rather than an empty input, so callers must check the

@@ -1,8 +1,6 @@
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.Filters;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.Collections;
-using Fenlalio.CommonLibrary.Views;
 using MDAUnitTests.Entities.Test;
 using MDAUnitTests.Services.Contracts.Test;
 
@@ -12,7 +10,7 @@ namespace MDAUnitTests.Services.Implementation.Test
     /// Static converters between stored entities and service data contracts; every overload returns
     /// null for null input, so callers must handle a null result.
     /// </summary>
-    public class TestServiceAdapter : ServiceAdapterBase
+    public partial class TestServiceAdapter : ServiceAdapterBase
     {
         #region Transformation Methods HouseDataContract
 

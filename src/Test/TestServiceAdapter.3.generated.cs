@@ -2,15 +2,10 @@ using System.Collections.Generic;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.SOA;
-using Fenlalio.CommonLibrary.Utilities.DataContractLimitations;
-using LimitEntityDefinitionAttribute = Fenlalio.CommonLibrary.Entities.LimitEntityDefinitionAttribute;
 using MDAUnitTests;
 // ReSharper disable RedundantUsingDirective
 
-using MDAUnitTests.Entities.Test.Generated;
 using MDAUnitTests.Entities.Test;
-using MDAUnitTests.EntityServices;
-using MDAUnitTests.SOA;
 using MDAUnitTests.Services.Contracts.Test.Generated;
 using MDAUnitTests.Services.Contracts.Test;
 
@@ -20,7 +15,7 @@ namespace MDAUnitTests.Services.Implementation.Test
     /// Static converters between test entities and their service data contracts, one region per
     /// entity type. Each method returns null for null input, so callers must handle a null result.
     /// </summary>
-    public class TestServiceAdapter : ServiceAdapterBase
+    public partial class TestServiceAdapter : ServiceAdapterBase
     {
         #region ValidationEntity
         /// <summary>

@@ -1,6 +1,6 @@
 namespace MDAUnitTests.Services.Implementation.Test
 {
-    using Vortal.CommonLibrary.SOA;
+    using Fenlalio.CommonLibrary.SOA;
     using MDAUnitTests.Entities.Test.BusinessTransactions;
     using MDAUnitTests.Services.Contracts.Test;
     
@@ -16,7 +16,7 @@ namespace MDAUnitTests.Services.Implementation.Test
         {
             if ((btOutput.SelectDataSource != null))
             {
-                dc.SelectDataSource = new Vortal.CommonLibrary.SOA.CustomListDataContract<string>(btOutput.SelectDataSource);
+                dc.SelectDataSource = new Fenlalio.CommonLibrary.SOA.CustomListDataContract<string>(btOutput.SelectDataSource);
             }
         }
         
@@ -482,7 +482,7 @@ namespace MDAUnitTests.Services.Implementation.Test
             {
                 // A fresh wrapper is created on each call, so repeated Fill calls on the same
                 // message replace the list rather than appending to it.
-                dc.RepeaterSource = new Vortal.CommonLibrary.SOA.CustomListDataContract<string>(btOutput.RepeaterSource);
+                dc.RepeaterSource = new Fenlalio.CommonLibrary.SOA.CustomListDataContract<string>(btOutput.RepeaterSource);
             }
         }
         

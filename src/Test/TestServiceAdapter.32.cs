@@ -24,7 +24,7 @@ namespace MDAUnitTests.Services.Implementation.Test
                 // therefore keep per-item Transform overloads for this entity's message types.
                 // Removing or renaming them makes this call fail to compile or bind to a different
                 // overload.
-                return TransformCUDDataContractListToEntityList(dc, Transform, Transform);
+                return TransformCUDDataContractListToEntityList<CloneCompositionEntity2CUDListDataContract, CloneCompositionEntity2CreateDataContract, CloneCompositionEntity2UpdateDataContract, CloneCompositionEntity2>(dc, Transform, Transform);
             }
             
             /// <summary>
@@ -37,7 +37,7 @@ namespace MDAUnitTests.Services.Implementation.Test
                 // TransformToUpdateAttributeGroup is also a method group, resolved by the helper's
                 // delegate type for this entity. The list's entities decide which message list
                 // each one lands in, through the helper.
-                return TransformEntityListToCUDDataContractList(list, TransformToUpdateAttributeGroup);
+                return TransformEntityListToCUDDataContractList<CloneCompositionEntity2CUDListDataContract, CloneCompositionEntity2CreateDataContract, CloneCompositionEntity2UpdateDataContract, CloneCompositionEntity2>(list, TransformToUpdateAttributeGroup);
             }
         #endregion
         #region AllAttributesEntityChild
@@ -46,12 +46,12 @@ namespace MDAUnitTests.Services.Implementation.Test
                 // This follows the same pattern as CloneCompositionEntity2. The per-item Transform
                 // overloads for AllAttributesEntityChild must exist for the method group to
                 // resolve.
-                return TransformCUDDataContractListToEntityList(dc, Transform, Transform);
+                return TransformCUDDataContractListToEntityList<AllAttributesEntityChildCUDListDataContract, AllAttributesEntityChildCreateDataContract, AllAttributesEntityChildUpdateDataContract, AllAttributesEntityChild>(dc, Transform, Transform);
             }
             
             public static AllAttributesEntityChildCUDListDataContract Transform(EntityList<AllAttributesEntityChild> list)
             {
-                return TransformEntityListToCUDDataContractList(list, TransformToUpdateAttributeGroup);
+                return TransformEntityListToCUDDataContractList<AllAttributesEntityChildCUDListDataContract, AllAttributesEntityChildCreateDataContract, AllAttributesEntityChildUpdateDataContract, AllAttributesEntityChild>(list, TransformToUpdateAttributeGroup);
             }
         #endregion
         #region ValidationEntity
@@ -59,12 +59,12 @@ namespace MDAUnitTests.Services.Implementation.Test
             {
                 // This uses the same helper pattern. Any validation happens inside the per-item
                 // conversions or the helper, not here.
-                return TransformCUDDataContractListToEntityList(dc, Transform, Transform);
+                return TransformCUDDataContractListToEntityList<ValidationEntityCUDListDataContract, ValidationEntityCreateDataContract, ValidationEntityUpdateDataContract, ValidationEntity>(dc, Transform, Transform);
             }
             
             public static ValidationEntityCUDListDataContract Transform(EntityList<ValidationEntity> list)
             {
-                return TransformEntityListToCUDDataContractList(list, TransformToUpdateAttributeGroup);
+                return TransformEntityListToCUDDataContractList<ValidationEntityCUDListDataContract, ValidationEntityCreateDataContract, ValidationEntityUpdateDataContract, ValidationEntity>(list, TransformToUpdateAttributeGroup);
             }
         #endregion
         #region AllAttributesEntityMultipleChild
@@ -72,12 +72,12 @@ namespace MDAUnitTests.Services.Implementation.Test
             {
                 // This follows the same pattern. The method group binds to the
                 // AllAttributesEntityMultipleChild item overloads.
-                return TransformCUDDataContractListToEntityList(dc, Transform, Transform);
+                return TransformCUDDataContractListToEntityList<AllAttributesEntityMultipleChildCUDListDataContract, AllAttributesEntityMultipleChildCreateDataContract, AllAttributesEntityMultipleChildUpdateDataContract, AllAttributesEntityMultipleChild>(dc, Transform, Transform);
             }
             
             public static AllAttributesEntityMultipleChildCUDListDataContract Transform(EntityList<AllAttributesEntityMultipleChild> list)
             {
-                return TransformEntityListToCUDDataContractList(list, TransformToUpdateAttributeGroup);
+                return TransformEntityListToCUDDataContractList<AllAttributesEntityMultipleChildCUDListDataContract, AllAttributesEntityMultipleChildCreateDataContract, AllAttributesEntityMultipleChildUpdateDataContract, AllAttributesEntityMultipleChild>(list, TransformToUpdateAttributeGroup);
             }
         #endregion
         #region DummyRecursiveObject
@@ -85,35 +85,35 @@ namespace MDAUnitTests.Services.Implementation.Test
             {
                 // This follows the same pattern. The recursive shape of the entity is handled by
                 // whatever the item overloads do; this method only forwards.
-                return TransformCUDDataContractListToEntityList(dc, Transform, Transform);
+                return TransformCUDDataContractListToEntityList<DummyRecursiveObjectCUDListDataContract, DummyRecursiveObjectCreateDataContract, DummyRecursiveObjectUpdateDataContract, DummyRecursiveObject>(dc, Transform, Transform);
             }
             
             public static DummyRecursiveObjectCUDListDataContract Transform(EntityList<DummyRecursiveObject> list)
             {
-                return TransformEntityListToCUDDataContractList(list, TransformToUpdateAttributeGroup);
+                return TransformEntityListToCUDDataContractList<DummyRecursiveObjectCUDListDataContract, DummyRecursiveObjectCreateDataContract, DummyRecursiveObjectUpdateDataContract, DummyRecursiveObject>(list, TransformToUpdateAttributeGroup);
             }
         #endregion
         #region PrefixSegmentation
             public static EntityList<PrefixSegmentation> Transform(PrefixSegmentationCUDListDataContract dc)
             {
-                return TransformCUDDataContractListToEntityList(dc, Transform, Transform);
+                return TransformCUDDataContractListToEntityList<PrefixSegmentationCUDListDataContract, PrefixSegmentationCreateDataContract, PrefixSegmentationUpdateDataContract, PrefixSegmentation>(dc, Transform, Transform);
             }
             
             public static PrefixSegmentationCUDListDataContract Transform(EntityList<PrefixSegmentation> list)
             {
-                return TransformEntityListToCUDDataContractList(list, TransformToUpdateAttributeGroup);
+                return TransformEntityListToCUDDataContractList<PrefixSegmentationCUDListDataContract, PrefixSegmentationCreateDataContract, PrefixSegmentationUpdateDataContract, PrefixSegmentation>(list, TransformToUpdateAttributeGroup);
             }
         #endregion
         #region CompositionEntity2
             public static EntityList<CompositionEntity2> Transform(CompositionEntity2CUDListDataContract dc)
             {
                 // This follows the same pattern as the other composition entities in this file.
-                return TransformCUDDataContractListToEntityList(dc, Transform, Transform);
+                return TransformCUDDataContractListToEntityList<CompositionEntity2CUDListDataContract, CompositionEntity2CreateDataContract, CompositionEntity2UpdateDataContract, CompositionEntity2>(dc, Transform, Transform);
             }
             
             public static CompositionEntity2CUDListDataContract Transform(EntityList<CompositionEntity2> list)
             {
-                return TransformEntityListToCUDDataContractList(list, TransformToUpdateAttributeGroup);
+                return TransformEntityListToCUDDataContractList<CompositionEntity2CUDListDataContract, CompositionEntity2CreateDataContract, CompositionEntity2UpdateDataContract, CompositionEntity2>(list, TransformToUpdateAttributeGroup);
             }
         #endregion
         #region MarriageList
@@ -121,70 +121,70 @@ namespace MDAUnitTests.Services.Implementation.Test
             {
                 // This follows the same pattern. The method group binds to the MarriageList item
                 // overloads.
-                return TransformCUDDataContractListToEntityList(dc, Transform, Transform);
+                return TransformCUDDataContractListToEntityList<MarriageListCUDListDataContract, MarriageListCreateDataContract, MarriageListUpdateDataContract, MarriageList>(dc, Transform, Transform);
             }
             
             public static MarriageListCUDListDataContract Transform(EntityList<MarriageList> list)
             {
-                return TransformEntityListToCUDDataContractList(list, TransformToUpdateAttributeGroup);
+                return TransformEntityListToCUDDataContractList<MarriageListCUDListDataContract, MarriageListCreateDataContract, MarriageListUpdateDataContract, MarriageList>(list, TransformToUpdateAttributeGroup);
             }
         #endregion
         #region CloneCompositionEntity4
             public static EntityList<CloneCompositionEntity4> Transform(CloneCompositionEntity4CUDListDataContract dc)
             {
-                return TransformCUDDataContractListToEntityList(dc, Transform, Transform);
+                return TransformCUDDataContractListToEntityList<CloneCompositionEntity4CUDListDataContract, CloneCompositionEntity4CreateDataContract, CloneCompositionEntity4UpdateDataContract, CloneCompositionEntity4>(dc, Transform, Transform);
             }
             
             public static CloneCompositionEntity4CUDListDataContract Transform(EntityList<CloneCompositionEntity4> list)
             {
-                return TransformEntityListToCUDDataContractList(list, TransformToUpdateAttributeGroup);
+                return TransformEntityListToCUDDataContractList<CloneCompositionEntity4CUDListDataContract, CloneCompositionEntity4CreateDataContract, CloneCompositionEntity4UpdateDataContract, CloneCompositionEntity4>(list, TransformToUpdateAttributeGroup);
             }
         #endregion
         #region CloneCompositionEntity3
             public static EntityList<CloneCompositionEntity3> Transform(CloneCompositionEntity3CUDListDataContract dc)
             {
-                return TransformCUDDataContractListToEntityList(dc, Transform, Transform);
+                return TransformCUDDataContractListToEntityList<CloneCompositionEntity3CUDListDataContract, CloneCompositionEntity3CreateDataContract, CloneCompositionEntity3UpdateDataContract, CloneCompositionEntity3>(dc, Transform, Transform);
             }
             
             public static CloneCompositionEntity3CUDListDataContract Transform(EntityList<CloneCompositionEntity3> list)
             {
-                return TransformEntityListToCUDDataContractList(list, TransformToUpdateAttributeGroup);
+                return TransformEntityListToCUDDataContractList<CloneCompositionEntity3CUDListDataContract, CloneCompositionEntity3CreateDataContract, CloneCompositionEntity3UpdateDataContract, CloneCompositionEntity3>(list, TransformToUpdateAttributeGroup);
             }
         #endregion
         #region AggregatedEntity
             public static EntityList<AggregatedEntity> Transform(AggregatedEntityCUDListDataContract dc)
             {
                 // This follows the same pattern for AggregatedEntity.
-                return TransformCUDDataContractListToEntityList(dc, Transform, Transform);
+                return TransformCUDDataContractListToEntityList<AggregatedEntityCUDListDataContract, AggregatedEntityCreateDataContract, AggregatedEntityUpdateDataContract, AggregatedEntity>(dc, Transform, Transform);
             }
             
             public static AggregatedEntityCUDListDataContract Transform(EntityList<AggregatedEntity> list)
             {
-                return TransformEntityListToCUDDataContractList(list, TransformToUpdateAttributeGroup);
+                return TransformEntityListToCUDDataContractList<AggregatedEntityCUDListDataContract, AggregatedEntityCreateDataContract, AggregatedEntityUpdateDataContract, AggregatedEntity>(list, TransformToUpdateAttributeGroup);
             }
         #endregion
         #region AggregationAttributesEntity
             public static EntityList<AggregationAttributesEntity> Transform(AggregationAttributesEntityCUDListDataContract dc)
             {
                 // This follows the same pattern for AggregationAttributesEntity.
-                return TransformCUDDataContractListToEntityList(dc, Transform, Transform);
+                return TransformCUDDataContractListToEntityList<AggregationAttributesEntityCUDListDataContract, AggregationAttributesEntityCreateDataContract, AggregationAttributesEntityUpdateDataContract, AggregationAttributesEntity>(dc, Transform, Transform);
             }
             
             public static AggregationAttributesEntityCUDListDataContract Transform(EntityList<AggregationAttributesEntity> list)
             {
-                return TransformEntityListToCUDDataContractList(list, TransformToUpdateAttributeGroup);
+                return TransformEntityListToCUDDataContractList<AggregationAttributesEntityCUDListDataContract, AggregationAttributesEntityCreateDataContract, AggregationAttributesEntityUpdateDataContract, AggregationAttributesEntity>(list, TransformToUpdateAttributeGroup);
             }
         #endregion
         #region ElementsFullSampleCheckBoxMatrixEntity
             public static EntityList<ElementsFullSampleCheckBoxMatrixEntity> Transform(ElementsFullSampleCheckBoxMatrixEntityCUDListDataContract dc)
             {
                 // This follows the same pattern for ElementsFullSampleCheckBoxMatrixEntity.
-                return TransformCUDDataContractListToEntityList(dc, Transform, Transform);
+                return TransformCUDDataContractListToEntityList<ElementsFullSampleCheckBoxMatrixEntityCUDListDataContract, ElementsFullSampleCheckBoxMatrixEntityCreateDataContract, ElementsFullSampleCheckBoxMatrixEntityUpdateDataContract, ElementsFullSampleCheckBoxMatrixEntity>(dc, Transform, Transform);
             }
             
             public static ElementsFullSampleCheckBoxMatrixEntityCUDListDataContract Transform(EntityList<ElementsFullSampleCheckBoxMatrixEntity> list)
             {
-                return TransformEntityListToCUDDataContractList(list, TransformToUpdateAttributeGroup);
+                return TransformEntityListToCUDDataContractList<ElementsFullSampleCheckBoxMatrixEntityCUDListDataContract, ElementsFullSampleCheckBoxMatrixEntityCreateDataContract, ElementsFullSampleCheckBoxMatrixEntityUpdateDataContract, ElementsFullSampleCheckBoxMatrixEntity>(list, TransformToUpdateAttributeGroup);
             }
         #endregion
         #region NonPersistedAttributesEntity
@@ -194,7 +194,7 @@ namespace MDAUnitTests.Services.Implementation.Test
             /// </summary>
             public static EntityList<NonPersistedAttributesEntity> Transform(NonPersistedAttributesEntityCUDListDataContract dc)
             {
-                return TransformCUDDataContractListToEntityList(dc, Transform, Transform);
+                return TransformCUDDataContractListToEntityList<NonPersistedAttributesEntityCUDListDataContract, NonPersistedAttributesEntityCreateDataContract, NonPersistedAttributesEntityUpdateDataContract, NonPersistedAttributesEntity>(dc, Transform, Transform);
             }
         #endregion
     }

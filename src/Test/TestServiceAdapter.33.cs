@@ -15,7 +15,7 @@ namespace MDAUnitTests.Services.Implementation.Test
     /// Static conversions between Test model entities and service contracts. All of them are named
     /// Transform, so the argument type alone selects the direction and the entity kind.
     /// </summary>
-    public class TestServiceAdapter : ServiceAdapterBase
+    public partial class TestServiceAdapter : ServiceAdapterBase
     {
         #region Entities from the Test Model
         #region Transform Entity -> DataContract

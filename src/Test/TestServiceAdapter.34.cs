@@ -3,7 +3,6 @@ namespace MDAUnitTests.Services.Implementation.Test
 	using System;
 	using Fenlalio.CommonLibrary.Entities;
 	using Fenlalio.CommonLibrary.Collections;
-	using Fenlalio.CommonLibrary.Logging;
 	using Fenlalio.CommonLibrary.SOA;
 	using MDAUnitTests.Entities.Test;
 	using MDAUnitTests.Services.Contracts.Test;

@@ -2,8 +2,6 @@ using Fenlalio.CommonLibrary.SOA;
 using MDAUnitTests.Entities.Test;
 using MDAUnitTests.Services.Contracts.Test;
 using Fenlalio.CommonLibrary.Collections;
-using AlneDex.CommonBusiness.Entities.Security;
-using AlneDex.CommonBusiness.Services.Contracts.Security;
 namespace MDAUnitTests.Services.Implementation.Test
 {
 	public partial class TestServiceAdapter: global::Fenlalio.CommonLibrary.SOA.ServiceAdapterBase

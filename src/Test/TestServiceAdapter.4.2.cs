@@ -2,8 +2,6 @@
 
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.Entities.FilterOptions;
-using Fenlalio.CommonLibrary.Entities.Validation;
 using Fenlalio.CommonLibrary.SOA;
 using MDAUnitTests.Entities.Test;
 using MDAUnitTests.Services.Contracts.Test;

@@ -10,7 +10,7 @@ namespace MDAUnitTests.Services.Implementation.Test
     /// single-item overload in each direction plus list overloads, and all of them share the name
     /// Transform so nested calls pick the right one by parameter type.
     /// </summary>
-    public class TestServiceAdapter : ServiceAdapterBase
+    public partial class TestServiceAdapter : ServiceAdapterBase
     {
         public static CustomListDataContract<PrefixSegmentationDataContract> Transform(Fenlalio.CommonLibrary.Collections.CustomList<PrefixSegmentation> ents)
         {

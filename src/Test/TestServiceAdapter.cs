@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using Fenlalio.CommonLibrary.ServiceAccess;
 using System.ServiceModel;
 using MDAUnitTests.Entities.Test;
 using Fenlalio.CommonLibrary.Entities;
@@ -17,7 +16,7 @@ namespace MDAUnitTests.Services.Implementation.Test
 	/// null for null input. Each list overload hands the matching single-item overload to the base
 	/// class helpers.
 	/// </summary>
-	public class TestServiceAdapter : ServiceAdapterBase
+	public partial class TestServiceAdapter : ServiceAdapterBase
 	{
 		/// <summary>
 		/// Copies the identifiers, the audit fields, the name, the foreign keys and the nested

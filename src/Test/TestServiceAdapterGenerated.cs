@@ -6,7 +6,6 @@ namespace MDAUnitTests.Services.Implementation.Test
     using AlneDex.CommonBusiness.Entities;
     using MDAUnitTests.Entities.Test;
     using MDAUnitTests.Services.Contracts.Test;
-    using MDAUnitTests.Services.Implementation.ValueSetLib;
     using MDAUnitTests.Services.Contracts.Test.Generated;
     
     

@@ -3,7 +3,6 @@ using System.Linq;
 using System.ServiceModel;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.EntitiesBase;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using MDAUnitTests.Entities.Test;
 using MDAUnitTests.Entities.Test.BusinessTransactions;

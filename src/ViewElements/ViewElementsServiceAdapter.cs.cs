@@ -3,31 +3,14 @@ using System.ServiceModel;
 using Fenlalio.CommonLibrary.Common;
 using Fenlalio.CommonLibrary.SOA;
 using Fenlalio.CommonLibrary.Services.Contracts.Common;
-using Fenlalio.CommonLibrary.Services.Contracts.CommunicationBase;
-using NextWay.CommonBusiness.Entities;
-using NextWay.CommonBusiness.Entities.Documentation;
-using NextWay.CommonBusiness.Entities.Translation;
-using NextWay.CommonBusiness.Services.Contracts;
+using AlneDex.CommonBusiness.Entities;
+using AlneDex.CommonBusiness.Services.Contracts;
 using MDAUnitTests.Services.Contracts.ViewElements;
 using MDAUnitTests.Entities.ViewElements.BusinessTransactions;
-using MDAUnitTests.Services.Contracts.CommonSavesValidation;
-using MDAUnitTests.Entities.CommonSavesValidation.BusinessTransactions;
-using MDAUnitTests.Services.Contracts.Security;
-using MDAUnitTests.Entities.Security.BusinessTransactions;
 using MDAUnitTests.Services.Contracts.Test;
 using MDAUnitTests.Entities.Test.BusinessTransactions;
-using MDAUnitTests.Services.Contracts.FlatTreeTestCases;
-using MDAUnitTests.Entities.FlatTreeTestCases.BusinessTransactions;
-using MDAUnitTests.Services.Contracts.ConcurrencyControlTestCases;
-using MDAUnitTests.Entities.ConcurrencyControlTestCases.BusinessTransactions;
 using MDAUnitTests.Services.Contracts.ModelTests;
 using MDAUnitTests.Entities.ModelTests.BusinessTransactions;
-using MDAUnitTests.Entities.FindText.BusinessTransactions;
-using MDAUnitTests.Services.Contracts.FindText;
-using MDAUnitTests.Entities.MasterDataValidation.BusinessTransactions;
-using MDAUnitTests.Services.Contracts.MasterDataValidation;
-using MDAUnitTests.Entities.Common.BusinessTransactions;
-using MDAUnitTests.Services.Contracts.Common;
 
 namespace MDAUnitTests.Services.Implementation.ViewElements
 {

@@ -1,0 +1,11 @@
+
+namespace MDAUnitTests.Entities.Test
+{
+    public interface ITestEntity
+    {
+    }
+
+    public interface ICloneEntity
+    {
+    }
+}
