@@ -1,0 +1,14 @@
+using System.Runtime.Serialization;
+
+namespace MDAUnitTests.Services.Contracts.Test
+{
+    [DataContract]
+    public class SecondDerivedBusinessTransactionRequestMessage : DerivedBusinessTransactionRequestMessage
+    {
+    }
+
+    [DataContract]
+    public class SecondDerivedBusinessTransactionResponseMessage : DerivedBusinessTransactionResponseMessage
+    {
+    }
+}

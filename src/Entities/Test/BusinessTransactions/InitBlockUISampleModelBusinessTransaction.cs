@@ -1,0 +1,11 @@
+
+namespace MDAUnitTests.Entities.Test.BusinessTransactions
+{
+    public class InitBlockUISampleModelBusinessTransactionInput
+    {
+    }
+
+    public class InitBlockUISampleModelBusinessTransactionOuput
+    {
+    }
+}

@@ -1,0 +1,12 @@
+
+namespace MDAUnitTests.Entities.Test.BusinessTransactions
+{
+    public class InitTextBoxModelBusinessTransactionInput
+    {
+    }
+
+    public class InitTextBoxModelBusinessTransactionOuput
+    {
+        public string ModelBindedTextBox { get; set; }
+    }
+}

@@ -1,0 +1,11 @@
+
+namespace MDAUnitTests.Entities.Test.BusinessTransactions
+{
+    public class ServiceTestsBusinessTransactionInput
+    {
+    }
+
+    public class ServiceTestsBusinessTransactionOuput
+    {
+    }
+}
