@@ -1,0 +1,11 @@
+
+namespace MDAUnitTests.Entities.LoadTests.BusinessTransactions
+{
+    public class ExceptionLoadTestBusinessTransactionInput
+    {
+    }
+
+    public class ExceptionLoadTestBusinessTransactionOuput
+    {
+    }
+}

@@ -1,0 +1,12 @@
+
+namespace MDAUnitTests.Entities.LoadTests.BusinessTransactions
+{
+    public class OpenFileLoadTestBusinessTransactionInput
+    {
+        public string FilePath { get; set; }
+    }
+
+    public class OpenFileLoadTestBusinessTransactionOuput
+    {
+    }
+}
