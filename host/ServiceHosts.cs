@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.ServiceModel;
+using MDAUnitTests.Services.Implementation.Test;
 
 namespace MDAUnitTests.Host
 {
@@ -10,7 +11,10 @@ namespace MDAUnitTests.Host
     /// </summary>
     public static class ServiceHosts
     {
-        public static readonly Type[] Services = new Type[0];
+        public static readonly Type[] Services =
+        {
+            typeof(TestService)
+        };
 
         public static List<ServiceHost> Open(int port)
         {

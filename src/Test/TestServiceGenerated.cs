@@ -17,7 +17,7 @@ namespace MDAUnitTests.Services.Implementation.Test
 	/// Generated Service Implementation class with basic implementation to be used. 
 	/// </summary>
 	[ServiceBehavior(InstanceContextMode = InstanceContextMode.Single, ConcurrencyMode = ConcurrencyMode.Multiple)]
-	public abstract class TestServiceGenerated : ServiceImplementationBase
+	public abstract class TestServiceGenerated : ServiceImplementationBase, ITestService
 	{
 	
 		/// <summary>

@@ -1,5 +1,6 @@
 // Stand-in for the in-house framework Fenlalio.CommonLibrary: the conversions that every
-// service adapter shares, for audit fields and lists of ids.
+// service adapter shares, for audit fields (with the version that guards updates) and lists of
+// ids.
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
 
@@ -13,6 +14,7 @@ namespace Fenlalio.CommonLibrary.SOA
             {
                 return;
             }
+            dataContract.VersionNumber = entity.VersionNumber;
             dataContract.CreatedBy = entity.CreatedBy;
             dataContract.CreatedOn = entity.CreatedOn;
             dataContract.ModifiedBy = entity.ModifiedBy;

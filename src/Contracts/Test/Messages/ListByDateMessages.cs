@@ -12,7 +12,7 @@ namespace MDAUnitTests.Services.Contracts.Test
     public class ListByDateResponseMessage
     {
         [DataMember]
-        public CustomListDataContract<AllAttributesEntityDataContract> QueryResult { get; set; }
+        public CustomListDataContract<HouseDataContract> QueryResult { get; set; }
     }
 }
 

@@ -1,3 +1,4 @@
+using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
 
 namespace MDAUnitTests.Entities.Test.BusinessTransactions
@@ -16,5 +17,35 @@ namespace MDAUnitTests.Entities.Test.BusinessTransactions
         public CustomList<House> CreatedEntities { get; set; }
 
         public CustomList<House> UpdatedEntities { get; set; }
+    }
+
+    public abstract class CUDHouseBusinessTransactionGenerated : BusinessTransaction
+    {
+        protected CUDHouseBusinessTransactionGenerated(ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo)
+            : base(applicationInfo, sessionInfo, processInfo)
+        {
+        }
+
+        public CUDHouseBusinessTransactionInput Input { get; set; }
+
+        public CUDHouseBusinessTransactionOuput Output { get; set; }
+    }
+
+    public class CUDHouseBusinessTransaction : CUDHouseBusinessTransactionGenerated
+    {
+        public CUDHouseBusinessTransaction(ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo)
+            : base(applicationInfo, sessionInfo, processInfo)
+        {
+        }
+
+        protected override void ExecuteTransaction()
+        {
+            Output = new CUDHouseBusinessTransactionOuput
+            {
+                CreatedEntities = TransactionRules.Insert(Input.EntitiesToCreate, SessionInfo.UserName),
+                UpdatedEntities = TransactionRules.Update(Input.EntitiesToUpdate, SessionInfo.UserName)
+            };
+            TransactionRules.Delete<House>(Input.EntitiesToDelete);
+        }
     }
 }

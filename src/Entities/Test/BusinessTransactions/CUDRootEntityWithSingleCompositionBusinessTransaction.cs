@@ -1,3 +1,4 @@
+using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
 
 namespace MDAUnitTests.Entities.Test.BusinessTransactions
@@ -20,5 +21,35 @@ namespace MDAUnitTests.Entities.Test.BusinessTransactions
         public CustomList<RootEntityWithSingleComposition> CreatedEntities { get; set; }
 
         public CustomList<RootEntityWithSingleComposition> UpdatedEntities { get; set; }
+    }
+
+    public abstract class CUDRootEntityWithSingleCompositionBusinessTransactionGenerated : BusinessTransaction
+    {
+        protected CUDRootEntityWithSingleCompositionBusinessTransactionGenerated(ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo)
+            : base(applicationInfo, sessionInfo, processInfo)
+        {
+        }
+
+        public CUDRootEntityWithSingleCompositionBusinessTransactionInput Input { get; set; }
+
+        public CUDRootEntityWithSingleCompositionBusinessTransactionOuput Output { get; set; }
+    }
+
+    public class CUDRootEntityWithSingleCompositionBusinessTransaction : CUDRootEntityWithSingleCompositionBusinessTransactionGenerated
+    {
+        public CUDRootEntityWithSingleCompositionBusinessTransaction(ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo)
+            : base(applicationInfo, sessionInfo, processInfo)
+        {
+        }
+
+        protected override void ExecuteTransaction()
+        {
+            Output = new CUDRootEntityWithSingleCompositionBusinessTransactionOuput
+            {
+                CreatedEntities = TransactionRules.Insert(Input.EntitiesToCreate, SessionInfo.UserName),
+                UpdatedEntities = TransactionRules.Update(Input.EntitiesToUpdate, SessionInfo.UserName)
+            };
+            TransactionRules.Delete<RootEntityWithSingleComposition>(Input.EntitiesToDelete);
+        }
     }
 }

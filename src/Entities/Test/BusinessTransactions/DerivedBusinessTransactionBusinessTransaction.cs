@@ -1,3 +1,4 @@
+using Fenlalio.CommonLibrary.BusinessTransactions;
 
 namespace MDAUnitTests.Entities.Test.BusinessTransactions
 {
@@ -15,5 +16,23 @@ namespace MDAUnitTests.Entities.Test.BusinessTransactions
 
     public class DerivedBusinessTransactionBusinessTransactionOuput : DerivedBusinessTransactionBusinessTransactionOuputGenerated
     {
+    }
+
+    public class DerivedBusinessTransactionBusinessTransaction : SampleBusinessTransactionBusinessTransaction
+    {
+        public DerivedBusinessTransactionBusinessTransaction(ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo)
+            : base(applicationInfo, sessionInfo, processInfo)
+        {
+        }
+
+        protected override void ExecuteTransaction()
+        {
+            if (Output == null)
+            {
+                Output = new DerivedBusinessTransactionBusinessTransactionOuput();
+            }
+            base.ExecuteTransaction();
+            ((DerivedBusinessTransactionBusinessTransactionOuput)Output).OutputFromDerived = ((DerivedBusinessTransactionBusinessTransactionInput)Input).InputInDerived;
+        }
     }
 }

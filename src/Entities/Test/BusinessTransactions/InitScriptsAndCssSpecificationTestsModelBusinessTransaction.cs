@@ -1,3 +1,4 @@
+using Fenlalio.CommonLibrary.BusinessTransactions;
 
 namespace MDAUnitTests.Entities.Test.BusinessTransactions
 {
@@ -12,5 +13,30 @@ namespace MDAUnitTests.Entities.Test.BusinessTransactions
 
     public class InitScriptsAndCssSpecificationTestsModelBusinessTransactionOuput
     {
+    }
+
+    public abstract class InitScriptsAndCssSpecificationTestsModelBusinessTransactionGenerated : BusinessTransaction
+    {
+        protected InitScriptsAndCssSpecificationTestsModelBusinessTransactionGenerated(ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo)
+            : base(applicationInfo, sessionInfo, processInfo)
+        {
+        }
+
+        public InitScriptsAndCssSpecificationTestsModelBusinessTransactionInput Input { get; set; }
+
+        public InitScriptsAndCssSpecificationTestsModelBusinessTransactionOuput Output { get; set; }
+    }
+
+    public class InitScriptsAndCssSpecificationTestsModelBusinessTransaction : InitScriptsAndCssSpecificationTestsModelBusinessTransactionGenerated
+    {
+        public InitScriptsAndCssSpecificationTestsModelBusinessTransaction(ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo)
+            : base(applicationInfo, sessionInfo, processInfo)
+        {
+        }
+
+        protected override void ExecuteTransaction()
+        {
+            Output = new InitScriptsAndCssSpecificationTestsModelBusinessTransactionOuput();
+        }
     }
 }

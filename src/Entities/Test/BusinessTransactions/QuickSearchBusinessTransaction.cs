@@ -1,3 +1,5 @@
+using System.Linq;
+using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
 
 namespace MDAUnitTests.Entities.Test.BusinessTransactions
@@ -18,5 +20,36 @@ namespace MDAUnitTests.Entities.Test.BusinessTransactions
 
     public class QuickSearchBusinessTransactionOuput : QuickSearchBusinessTransactionOuputGenerated
     {
+    }
+
+    public abstract class QuickSearchBusinessTransactionGenerated : BusinessTransaction
+    {
+        protected QuickSearchBusinessTransactionGenerated(ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo)
+            : base(applicationInfo, sessionInfo, processInfo)
+        {
+        }
+
+        public QuickSearchBusinessTransactionInput Input { get; set; }
+
+        public QuickSearchBusinessTransactionOuput Output { get; set; }
+    }
+
+    public class QuickSearchBusinessTransaction : QuickSearchBusinessTransactionGenerated
+    {
+        public QuickSearchBusinessTransaction(ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo)
+            : base(applicationInfo, sessionInfo, processInfo)
+        {
+        }
+
+        protected override void ExecuteTransaction()
+        {
+            QuickSearchQueryParameters parameters = Input.QueryParameters ?? new QuickSearchQueryParameters();
+            Output = new QuickSearchBusinessTransactionOuput
+            {
+                QueryResult = new CustomList<QuickSearchQueryResultSet>(RepositoryContext.Current.GetAll<AllAttributesEntity>(false)
+                    .Where(e => e.Enum == parameters.EnumAtt && TransactionRules.Matches(e.Text, parameters.SearchCriteria, false))
+                    .Select(e => new QuickSearchQueryResultSet { Name = e.Text, Id = e.Id }))
+            };
+        }
     }
 }

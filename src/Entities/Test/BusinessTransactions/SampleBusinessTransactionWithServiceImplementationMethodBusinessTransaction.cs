@@ -1,3 +1,4 @@
+using Fenlalio.CommonLibrary.BusinessTransactions;
 
 namespace MDAUnitTests.Entities.Test.BusinessTransactions
 {
@@ -14,5 +15,30 @@ namespace MDAUnitTests.Entities.Test.BusinessTransactions
 
     public class SampleBusinessTransactionWithServiceImplementationMethodBusinessTransactionOuput : SampleBusinessTransactionWithServiceImplementationMethodBusinessTransactionOuputGenerated
     {
+    }
+
+    public abstract class SampleBusinessTransactionWithServiceImplementationMethodBusinessTransactionGenerated : BusinessTransaction
+    {
+        protected SampleBusinessTransactionWithServiceImplementationMethodBusinessTransactionGenerated(ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo)
+            : base(applicationInfo, sessionInfo, processInfo)
+        {
+        }
+
+        public SampleBusinessTransactionWithServiceImplementationMethodBusinessTransactionInput Input { get; set; }
+
+        public SampleBusinessTransactionWithServiceImplementationMethodBusinessTransactionOuput Output { get; set; }
+    }
+
+    public class SampleBusinessTransactionWithServiceImplementationMethodBusinessTransaction : SampleBusinessTransactionWithServiceImplementationMethodBusinessTransactionGenerated
+    {
+        public SampleBusinessTransactionWithServiceImplementationMethodBusinessTransaction(ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo)
+            : base(applicationInfo, sessionInfo, processInfo)
+        {
+        }
+
+        protected override void ExecuteTransaction()
+        {
+            Output = new SampleBusinessTransactionWithServiceImplementationMethodBusinessTransactionOuput { UserName = SessionInfo.UserName, CompanyCode = SessionInfo.CompanyCode };
+        }
     }
 }

@@ -1,3 +1,5 @@
+using System.Linq;
+using Fenlalio.CommonLibrary.BusinessTransactions;
 
 namespace MDAUnitTests.Entities.Test.BusinessTransactions
 {
@@ -17,5 +19,30 @@ namespace MDAUnitTests.Entities.Test.BusinessTransactions
 
     public class SampleQuerySingleBusinessTransactionOuput : SampleQuerySingleBusinessTransactionOuputGenerated
     {
+    }
+
+    public abstract class SampleQuerySingleBusinessTransactionGenerated : BusinessTransaction
+    {
+        protected SampleQuerySingleBusinessTransactionGenerated(ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo)
+            : base(applicationInfo, sessionInfo, processInfo)
+        {
+        }
+
+        public SampleQuerySingleBusinessTransactionInput Input { get; set; }
+
+        public SampleQuerySingleBusinessTransactionOuput Output { get; set; }
+    }
+
+    public class SampleQuerySingleBusinessTransaction : SampleQuerySingleBusinessTransactionGenerated
+    {
+        public SampleQuerySingleBusinessTransaction(ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo)
+            : base(applicationInfo, sessionInfo, processInfo)
+        {
+        }
+
+        protected override void ExecuteTransaction()
+        {
+            Output = new SampleQuerySingleBusinessTransactionOuput { QueryResult = RepositoryContext.Current.GetAll<SampleEntity>(Input.GetAuditFields == true).FirstOrDefault() };
+        }
     }
 }

@@ -1,3 +1,4 @@
+using Fenlalio.CommonLibrary.BusinessTransactions;
 
 namespace MDAUnitTests.Entities.Test.BusinessTransactions
 {
@@ -17,5 +18,24 @@ namespace MDAUnitTests.Entities.Test.BusinessTransactions
 
     public class ThirdDerivedBusinessTransactionBusinessTransactionOuput : ThirdDerivedBusinessTransactionBusinessTransactionOuputGenerated
     {
+    }
+
+    public class ThirdDerivedBusinessTransactionBusinessTransaction : SecondDerivedBusinessTransactionBusinessTransaction
+    {
+        public ThirdDerivedBusinessTransactionBusinessTransaction(ApplicationInfo applicationInfo, SessionInfo sessionInfo, ProcessInfo processInfo)
+            : base(applicationInfo, sessionInfo, processInfo)
+        {
+        }
+
+        protected override void ExecuteTransaction()
+        {
+            ThirdDerivedBusinessTransactionBusinessTransactionInput input = (ThirdDerivedBusinessTransactionBusinessTransactionInput)Input;
+            ThirdDerivedBusinessTransactionBusinessTransactionOuput output = new ThirdDerivedBusinessTransactionBusinessTransactionOuput();
+            Output = output;
+            base.ExecuteTransaction();
+            output.ThirdDerivedOutputAtt = input.ThirdDerivedInputAtt;
+            output.AggEntity = input.AggEntity;
+            output.SecondDerivedContextValue = (string)GetContextValue("SecondDerived");
+        }
     }
 }
