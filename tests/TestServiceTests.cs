@@ -194,10 +194,14 @@ namespace MDAUnitTests.Tests
         }
 
         [Fact]
-        public void ChildAndGrandChildListsAreReadFromTheirOwnStores()
+        public void ComposedChildrenAreStoredInTheirOwnTables()
         {
-            Assert.NotNull(service.ChildEntityListGetAll(new ChildEntityListGetAllRequestMessage()).QueryResult);
-            Assert.NotNull(service.GrandChildListEntityGetAll(new GrandChildListEntityGetAllRequestMessage()).QueryResult);
+            string name = Unique("c");
+            ChildEntityListDataContract child = new ChildEntityListDataContract { Name = name, Children = List(new GrandChildListEntityDataContract { Name = name + "g1" }, new GrandChildListEntityDataContract { Name = name + "g2" }) };
+            service.CUDRootEntityWithSingleComposition(new CUDRootEntityWithSingleCompositionRequestMessage { EntitiesToCreate = List(new RootEntityWithSingleCompositionCreateDataContract { ListComposition = List(child) }) });
+
+            Assert.Contains(service.ChildEntityListGetAll(new ChildEntityListGetAllRequestMessage()).QueryResult.Items, c => c.Name == name && c.Children.Count == 2);
+            Assert.Equal(2, service.GrandChildListEntityGetAll(new GrandChildListEntityGetAllRequestMessage()).QueryResult.Items.Count(g => g.Name.StartsWith(name)));
         }
 
         [Fact]

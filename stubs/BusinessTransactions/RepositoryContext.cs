@@ -1,7 +1,7 @@
 // Stand-in for the in-house framework Fenlalio.CommonLibrary: the ambient unit of work that a
 // service opens around a business transaction. The framework's database layer is not rebuilt:
-// this one keeps entities in memory, shared by the whole process. It hands out Ids to new
-// entities, refuses an update whose VersionNumber differs from the stored one, keeps the audit
+// this one keeps entities in memory, shared by the whole process, each composed entity in its
+// own table too. It hands out Ids to new entities, refuses an update whose VersionNumber differs from the stored one, keeps the audit
 // fields, and hands out copies, so that no read changes stored data.
 using System;
 using System.Collections;
@@ -155,6 +155,10 @@ namespace Fenlalio.CommonLibrary.BusinessTransactions
             foreach (object child in Children(value))
             {
                 AssignIds(child);
+                if (child is BaseEntity)
+                {
+                    Table(child.GetType())[((BaseEntity)child).Id] = (BaseEntity)CopyObject(child);
+                }
             }
         }
 
