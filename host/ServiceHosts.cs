@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.ServiceModel;
+using MDAUnitTests.Services.Implementation.ModelTests;
 using MDAUnitTests.Services.Implementation.Test;
 
 namespace MDAUnitTests.Host
@@ -13,7 +14,8 @@ namespace MDAUnitTests.Host
     {
         public static readonly Type[] Services =
         {
-            typeof(TestService)
+            typeof(TestService),
+            typeof(ModelTestsService)
         };
 
         public static List<ServiceHost> Open(int port)
