@@ -4,6 +4,7 @@ using System.Linq;
 using System.ServiceModel;
 using MDAUnitTests.Services.Implementation.ModelTests;
 using MDAUnitTests.Services.Implementation.Test;
+using MDAUnitTests.Services.Implementation.ViewElements;
 
 namespace MDAUnitTests.Host
 {
@@ -15,7 +16,8 @@ namespace MDAUnitTests.Host
         public static readonly Type[] Services =
         {
             typeof(TestService),
-            typeof(ModelTestsService)
+            typeof(ModelTestsService),
+            typeof(ViewElementsService)
         };
 
         public static List<ServiceHost> Open(int port)

@@ -24,7 +24,7 @@ namespace MDAUnitTests.Services.Implementation.ViewElements
     [ServiceBehavior(InstanceContextMode = InstanceContextMode.Single,
                      ConcurrencyMode = ConcurrencyMode.Multiple)]
     
-    public abstract class ViewElementsServiceGenerated: ServiceImplementationBase
+    public abstract class ViewElementsServiceGenerated: ServiceImplementationBase, IViewElementsService
     {
          
         #region InitFlatTreeInfiniteScrollTestsModel
