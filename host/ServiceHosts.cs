@@ -5,6 +5,7 @@ using System.ServiceModel;
 using MDAUnitTests.Services.Implementation.ModelTests;
 using MDAUnitTests.Services.Implementation.Test;
 using MDAUnitTests.Services.Implementation.ViewElements;
+using MDAUnitTests.Services.Implementation.Vortaltests;
 
 namespace MDAUnitTests.Host
 {
@@ -17,7 +18,8 @@ namespace MDAUnitTests.Host
         {
             typeof(TestService),
             typeof(ModelTestsService),
-            typeof(ViewElementsService)
+            typeof(ViewElementsService),
+            typeof(VortaltestsService)
         };
 
         public static List<ServiceHost> Open(int port)

@@ -14,7 +14,7 @@ namespace MDAUnitTests.Services.Implementation.Vortaltests
     /// locals.
     /// </summary>
     [ServiceBehavior(InstanceContextMode = InstanceContextMode.Single, ConcurrencyMode = ConcurrencyMode.Multiple)]
-    public abstract class VortaltestsServiceGenerated : ServiceImplementationBase
+    public abstract class VortaltestsServiceGenerated : ServiceImplementationBase, IVortaltestsService
     {
         /// <summary>
         ///     InitEmployeeManagementModel operation
