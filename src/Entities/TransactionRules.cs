@@ -15,12 +15,12 @@ namespace MDAUnitTests.Entities
     {
         public static CustomList<T> Insert<T>(CustomList<T> entities, string userName) where T : BaseEntity
         {
-            return entities == null ? null : new CustomList<T>(entities.Select(e => RepositoryContext.Current.Insert(e, userName)).ToList());
+            return entities == null ? null : new CustomList<T>(entities.Select(e => RepositoryContext.Current.Insert(e, userName)));
         }
 
         public static CustomList<T> Update<T>(CustomList<T> entities, string userName) where T : BaseEntity
         {
-            return entities == null ? null : new CustomList<T>(entities.Select(e => RepositoryContext.Current.Update(e, userName)).ToList());
+            return entities == null ? null : new CustomList<T>(entities.Select(e => RepositoryContext.Current.Update(e, userName)));
         }
 
         public static void Delete<T>(CustomList<long> ids) where T : BaseEntity
