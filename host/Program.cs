@@ -11,11 +11,11 @@ namespace MDAUnitTests.Host
         public static int Main(string[] args)
         {
             int port = args.Length > 0 ? int.Parse(args[0]) : DefaultPort;
-            List<ServiceHost> hosts = ServiceHosts.Open(port);
-            if (hosts.Count == 0)
+            if (args.Length > 1)
             {
-                Console.WriteLine("No service is in the build yet: nothing to open.");
+                Console.WriteLine(DataFile.Load(args[1], Environment.UserName) + " rows loaded from " + args[1]);
             }
+            List<ServiceHost> hosts = ServiceHosts.Open(port);
             foreach (ServiceHost host in hosts)
             {
                 Console.WriteLine(host.BaseAddresses[0]);

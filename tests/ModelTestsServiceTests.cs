@@ -1,12 +1,16 @@
 using System;
+using System.IO;
 using System.Linq;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
 using Fenlalio.CommonLibrary.SOA;
 using MDAUnitTests.Entities.ModelTests;
+using MDAUnitTests.Host;
 using MDAUnitTests.Services.Contracts.ModelTests;
+using MDAUnitTests.Services.Contracts.Test;
 using MDAUnitTests.Services.Implementation.ModelTests;
+using MDAUnitTests.Services.Implementation.Test;
 using Xunit;
 
 namespace MDAUnitTests.Tests
@@ -14,11 +18,13 @@ namespace MDAUnitTests.Tests
     [Collection("Hosts")]
     public class ModelTestsServiceTests
     {
+        private readonly HostFixture hosts;
         private readonly IModelTestsService service;
         private readonly string word = "w" + Guid.NewGuid().ToString("N");
 
         public ModelTestsServiceTests(HostFixture hosts)
         {
+            this.hosts = hosts;
             service = hosts.Client<IModelTestsService>(typeof(ModelTestsService));
         }
 
@@ -79,6 +85,24 @@ namespace MDAUnitTests.Tests
             Assert.Equal("single", model.EntityAttGrp4.SimpleCompositionZero2One.TextAtt);
             Assert.Equal(5, group3.IntegerAtt);
             Assert.Null(service.InitSimpleGen2EntityTestsModel(new InitSimpleGen2EntityTestsModelRequestMessage()).Entity);
+        }
+
+        [Fact]
+        public void DataFileRowsAreLoadedForTheQueries()
+        {
+            string path = Path.GetTempFileName();
+            File.WriteAllText(path, "<Rows><SimpleGen2Entity><DateAtt>2026-03-01</DateAtt><TextAtt>" + word + "</TextAtt><DecimalAtt>2.5</DecimalAtt><MultiLangAtt><pt-PT>grua</pt-PT></MultiLangAtt>"
+                + "<SimpleCompositionOne2Many><SimpleGen2Entity><TextAtt>hook</TextAtt><BooleanAtt>true</BooleanAtt></SimpleGen2Entity></SimpleCompositionOne2Many></SimpleGen2Entity>"
+                + "<AllAttributesEntity><Text>" + word + "</Text><Enum>value_1</Enum></AllAttributesEntity></Rows>");
+
+            Assert.Equal(2, DataFile.Load(path, "loader"));
+            File.Delete(path);
+
+            SimpleGen2EntityDataContract row = service.SimpleGen2EntityIndexByText(new SimpleGen2EntityIndexByTextRequestMessage { QueryParameters = new SimpleGen2EntityIndexByTextQueryParametersDataContract { SearchText = word } }).QueryResult.Items.Single();
+            Assert.Equal(new object[] { new DateTime(2026, 3, 1), 2.5m, "grua" }, new object[] { row.DateAtt, row.DecimalAtt, row.MultiLangAtt["pt-PT"] });
+            Assert.True(row.SimpleCompositionOne2Many.Items.Single().BooleanAtt);
+            QuickSearchQueryParametersDataContract search = new QuickSearchQueryParametersDataContract { SearchCriteria = word, EnumAtt = EnumAttributeDataContract.value_1 };
+            Assert.Single(hosts.Client<ITestService>(typeof(TestService)).QuickSearch(new QuickSearchRequestMessage { QueryParameters = search }).QueryResult.Items);
         }
 
         [Fact]

@@ -63,14 +63,23 @@ namespace MDAUnitTests.Tests
         }
 
         [Fact]
-        public void UpdateWithAStaleVersionIsRefusedWithAFault()
+        public void UpdateWithAStaleVersionIsRefusedAndTheOperationChangesNothing()
         {
-            SampleEntityDataContract saved = CreateSample(Unique("v"));
-            service.SaveSampleEntity(new SaveSampleEntityRequestMessage { EntityToSave = new SampleEntityDataContract { Id = saved.Id, VersionNumber = saved.VersionNumber, Name = "v2" } });
+            string name = Unique("v");
+            SampleEntityDataContract valid = CreateSample(name);
+            SampleEntityDataContract stale = CreateSample(name);
+            service.SaveSampleEntity(new SaveSampleEntityRequestMessage { EntityToSave = new SampleEntityDataContract { Id = stale.Id, VersionNumber = stale.VersionNumber, Name = name } });
 
-            FaultException<BusinessFault> fault = Assert.Throws<FaultException<BusinessFault>>(() =>
-                service.SaveSampleEntity(new SaveSampleEntityRequestMessage { EntityToSave = new SampleEntityDataContract { Id = saved.Id, VersionNumber = saved.VersionNumber, Name = "v3" } }));
+            FaultException<BusinessFault> fault = Assert.Throws<FaultException<BusinessFault>>(() => service.CUDSampleEntity(new CUDSampleEntityRequestMessage
+            {
+                EntitiesToCreate = List(new SampleEntityCreateDataContract { Name = name + "new" }),
+                EntitiesToUpdate = List(
+                    new SampleEntityUpdateDataContract { Id = valid.Id, VersionNumber = valid.VersionNumber, Name = name + "changed" },
+                    new SampleEntityUpdateDataContract { Id = stale.Id, VersionNumber = stale.VersionNumber, Name = name + "changed" })
+            }));
+
             Assert.Equal("VersionConflict", fault.Detail.Code);
+            Assert.Equal(new[] { name, name }, service.SampleEntityGetAll(new SampleEntityGetAllRequestMessage()).QueryResult.Items.Select(e => e.Name).Where(n => n.StartsWith(name)));
         }
 
         [Fact]
@@ -198,10 +207,25 @@ namespace MDAUnitTests.Tests
         {
             string name = Unique("c");
             ChildEntityListDataContract child = new ChildEntityListDataContract { Name = name, Children = List(new GrandChildListEntityDataContract { Name = name + "g1" }, new GrandChildListEntityDataContract { Name = name + "g2" }) };
-            service.CUDRootEntityWithSingleComposition(new CUDRootEntityWithSingleCompositionRequestMessage { EntitiesToCreate = List(new RootEntityWithSingleCompositionCreateDataContract { ListComposition = List(child) }) });
+            service.CUDRootEntityWithSingleComposition(new CUDRootEntityWithSingleCompositionRequestMessage { Info = HostFixture.Info, EntitiesToCreate = List(new RootEntityWithSingleCompositionCreateDataContract { ListComposition = List(child) }) });
 
-            Assert.Contains(service.ChildEntityListGetAll(new ChildEntityListGetAllRequestMessage()).QueryResult.Items, c => c.Name == name && c.Children.Count == 2);
+            Assert.Contains(service.ChildEntityListGetAll(new ChildEntityListGetAllRequestMessage { GetAuditFields = true }).QueryResult.Items, c => c.Name == name && c.Children.Count == 2 && c.CreatedBy == "ana" && c.CreatedOn != null);
             Assert.Equal(2, service.GrandChildListEntityGetAll(new GrandChildListEntityGetAllRequestMessage()).QueryResult.Items.Count(g => g.Name.StartsWith(name)));
+        }
+
+        [Fact]
+        public void ComposedRowsLiveAndDieWithTheirParent()
+        {
+            string name = Unique("p");
+            ChildEntityListDataContract kept = new ChildEntityListDataContract { Name = name + "kept", Children = List(new GrandChildListEntityDataContract { Name = name + "grand" }) };
+            RootEntityDataContract root = service.CUDRootEntity(new CUDRootEntityRequestMessage { EntitiesToCreate = List(new RootEntityCreateDataContract { ListComposition = List(kept, new ChildEntityListDataContract { Name = name + "dropped" }) }) }).CreatedEntities.Items[0];
+
+            service.CUDRootEntity(new CUDRootEntityRequestMessage { EntitiesToUpdate = List(new RootEntityUpdateDataContract { Id = root.Id, VersionNumber = root.VersionNumber, ListComposition = List(root.ListComposition.Items[0]) }) });
+            Assert.Equal(new[] { name + "kept" }, service.ChildEntityListGetAll(new ChildEntityListGetAllRequestMessage()).QueryResult.Items.Select(c => c.Name).Where(n => n.StartsWith(name)));
+
+            service.CUDRootEntity(new CUDRootEntityRequestMessage { EntitiesToDelete = List(root.Id) });
+            Assert.DoesNotContain(service.ChildEntityListGetAll(new ChildEntityListGetAllRequestMessage()).QueryResult.Items, c => c.Name.StartsWith(name));
+            Assert.DoesNotContain(service.GrandChildListEntityGetAll(new GrandChildListEntityGetAllRequestMessage()).QueryResult.Items, g => g.Name.StartsWith(name));
         }
 
         [Fact]
@@ -308,7 +332,7 @@ namespace MDAUnitTests.Tests
             {
                 Info = HostFixture.Info,
                 ThirdDerivedInputAtt = "third",
-                AggEntity = new AggregatedEntityDataContract { Name = "agg" }
+                AggEntity = new AggregatedEntityDataContract { Name = "agg", ChildEntities = new CustomListDataContract<ITestEntityDataContract>() }
             });
 
             Assert.Equal(new[] { "in", "ana", "ctx" }, new[] { derived.OutputFromDerived, derived.UserName, derived.SampleBusinessTransactionContextValue });

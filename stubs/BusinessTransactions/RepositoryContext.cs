@@ -1,7 +1,7 @@
 // Stand-in for the in-house framework Fenlalio.CommonLibrary: the ambient unit of work that a
 // service opens around a business transaction. The framework's database layer is not rebuilt:
 // this one keeps entities in memory, shared by the whole process, each composed entity in its
-// own table too. It hands out Ids to new entities, refuses an update whose VersionNumber differs from the stored one, keeps the audit
+// own table too, which lives and dies with its parent. It hands out Ids to new entities, refuses an update whose VersionNumber differs from the stored one, keeps the audit
 // fields, and hands out copies, so that no read changes stored data.
 using System;
 using System.Collections;
@@ -69,12 +69,8 @@ namespace Fenlalio.CommonLibrary.BusinessTransactions
             lock (Gate)
             {
                 T stored = Copy(entity);
-                stored.CreatedBy = userName;
-                stored.CreatedOn = DateTime.UtcNow;
-                stored.ModifiedBy = null;
-                stored.ModifiedOn = null;
                 stored.Id = 0;
-                AssignIds(stored);
+                Keep(stored, userName, DateTime.UtcNow);
                 Table(typeof(T))[stored.Id] = stored;
                 return Copy(stored);
             }
@@ -94,13 +90,11 @@ namespace Fenlalio.CommonLibrary.BusinessTransactions
                     throw new BusinessException("VersionConflict", typeof(T).Name + " " + entity.Id + " was changed by someone else: its version is " + previous.VersionNumber + ", not " + entity.VersionNumber + ".");
                 }
                 T stored = Copy(entity);
-                stored.CreatedBy = previous.CreatedBy;
-                stored.CreatedOn = previous.CreatedOn;
-                stored.ModifiedBy = userName;
-                stored.ModifiedOn = DateTime.UtcNow;
                 stored.VersionNumber = previous.VersionNumber + 1;
-                AssignIds(stored);
+                Keep(stored, userName, DateTime.UtcNow);
                 stored.MarkOld();
+                List<BaseEntity> kept = Composed(stored).ToList();
+                Drop(Composed(previous).Where(old => !kept.Any(row => row.GetType() == old.GetType() && row.Id == old.Id)).ToList());
                 Table(typeof(T))[stored.Id] = stored;
                 return Copy(stored);
             }
@@ -110,7 +104,32 @@ namespace Fenlalio.CommonLibrary.BusinessTransactions
         {
             lock (Gate)
             {
+                BaseEntity stored;
+                if (Table(typeof(T)).TryGetValue(id, out stored))
+                {
+                    Drop(Composed(stored).ToList());
+                }
                 return Table(typeof(T)).Remove(id);
+            }
+        }
+
+        internal static Dictionary<Type, SortedDictionary<long, BaseEntity>> Snapshot()
+        {
+            lock (Gate)
+            {
+                return Store.ToDictionary(table => table.Key, table => new SortedDictionary<long, BaseEntity>(table.Value));
+            }
+        }
+
+        internal static void Restore(Dictionary<Type, SortedDictionary<long, BaseEntity>> snapshot)
+        {
+            lock (Gate)
+            {
+                Store.Clear();
+                foreach (KeyValuePair<Type, SortedDictionary<long, BaseEntity>> table in snapshot)
+                {
+                    Store.Add(table.Key, table.Value);
+                }
             }
         }
 
@@ -135,30 +154,65 @@ namespace Fenlalio.CommonLibrary.BusinessTransactions
             T copy = Copy(stored);
             if (!withAuditFields)
             {
-                copy.CreatedBy = null;
-                copy.CreatedOn = null;
-                copy.ModifiedBy = null;
-                copy.ModifiedOn = null;
+                foreach (BaseEntity row in Composed(copy).Concat(new[] { copy }))
+                {
+                    row.CreatedBy = null;
+                    row.CreatedOn = null;
+                    row.ModifiedBy = null;
+                    row.ModifiedOn = null;
+                }
             }
             return copy;
         }
 
-        private static void AssignIds(object value)
+        private static void Keep(object value, string userName, DateTime now)
         {
             BaseEntity entity = value as BaseEntity;
-            if (entity != null && entity.Id <= 0)
+            if (entity != null)
             {
-                entity.Id = ++lastId;
-                entity.VersionNumber = 1;
-                entity.MarkOld();
+                BaseEntity previous = null;
+                bool stored = entity.Id > 0 && Table(entity.GetType()).TryGetValue(entity.Id, out previous);
+                entity.CreatedBy = stored ? previous.CreatedBy : userName;
+                entity.CreatedOn = stored ? previous.CreatedOn : now;
+                entity.ModifiedBy = stored ? userName : null;
+                entity.ModifiedOn = stored ? now : (DateTime?)null;
+                if (entity.Id <= 0)
+                {
+                    entity.Id = ++lastId;
+                    entity.VersionNumber = 1;
+                    entity.MarkOld();
+                }
             }
             foreach (object child in Children(value))
             {
-                AssignIds(child);
+                Keep(child, userName, now);
                 if (child is BaseEntity)
                 {
                     Table(child.GetType())[((BaseEntity)child).Id] = (BaseEntity)CopyObject(child);
                 }
+            }
+        }
+
+        private static IEnumerable<BaseEntity> Composed(object value)
+        {
+            foreach (object child in Children(value))
+            {
+                if (child is BaseEntity)
+                {
+                    yield return (BaseEntity)child;
+                }
+                foreach (BaseEntity row in Composed(child))
+                {
+                    yield return row;
+                }
+            }
+        }
+
+        private static void Drop(IEnumerable<BaseEntity> rows)
+        {
+            foreach (BaseEntity row in rows)
+            {
+                Table(row.GetType()).Remove(row.Id);
             }
         }
 

@@ -11,6 +11,7 @@ namespace Fenlalio.CommonLibrary.SOA
     {
         public CustomListDataContract()
         {
+            Items = new CustomList<T>();
         }
 
         public CustomListDataContract(IEnumerable<T> items)
@@ -23,6 +24,12 @@ namespace Fenlalio.CommonLibrary.SOA
 
         [DataMember]
         public bool HasMoreEntities { get; set; }
+
+        [OnDeserializing]
+        private void OnDeserializing(StreamingContext context)
+        {
+            Items = new CustomList<T>();
+        }
 
         public int Count
         {
