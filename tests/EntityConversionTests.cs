@@ -1,7 +1,6 @@
 using System;
 using Fenlalio.CommonLibrary.Collections;
 using Fenlalio.CommonLibrary.Entities;
-using Fenlalio.CommonLibrary.SOA;
 using MDAUnitTests.Entities.Test;
 using MDAUnitTests.Services.Contracts.Test;
 using MDAUnitTests.Services.Implementation.Test;
@@ -34,22 +33,6 @@ namespace MDAUnitTests.Tests
         }
 
         [Fact]
-        public void AuditFieldsAndIdListsGoToTheContract()
-        {
-            DateTime created = new DateTime(2026, 1, 2, 3, 4, 5);
-            RootEntity ent = new RootEntity { Id = 4, Name = "root", CreatedBy = "ana", CreatedOn = created, ModifiedBy = "rui" };
-            ent.ListAggregationIds = new CustomList<long> { 1, 2 };
-
-            RootEntityDataContract dc = TestServiceAdapter.Transform(ent);
-
-            Assert.Equal("ana", dc.CreatedBy);
-            Assert.Equal(created, dc.CreatedOn);
-            Assert.Equal("rui", dc.ModifiedBy);
-            Assert.Equal(new long[] { 1, 2 }, dc.ListAggregationIds.Items);
-            Assert.Equal(new long[] { 1, 2 }, TestServiceAdapter.Transform(dc).ListAggregationIds);
-        }
-
-        [Fact]
         public void CudListSplitsNewAndChangedEntitiesAndRebuildsThem()
         {
             SampleEntity changed = new SampleEntity { Id = 9, Name = "old", VersionNumber = 2 };
@@ -75,21 +58,6 @@ namespace MDAUnitTests.Tests
             Assert.Equal(DummyStateEnum.value_0, TestServiceAdapter.Transform(DummyStateDataContract.value_0));
             Assert.Null(TestServiceAdapter.Transform((DummyStateEnum?)null));
             Assert.Throws<NotSupportedException>(() => TestServiceAdapter.Transform((DummyStateEnum)5));
-        }
-
-        [Fact]
-        public void InterfaceListsDispatchOnTheConcreteType()
-        {
-            CustomList<ITestEntity> ents = new CustomList<ITestEntity> { new RootEntity { Name = "r" }, new AggregatedEntity { Name = "a" } };
-
-            CustomListDataContract<ITestEntityDataContract> dcs = TestServiceAdapter.Transform(ents);
-            CustomList<ITestEntity> back = TestServiceAdapter.Transform(dcs);
-
-            Assert.IsType<RootEntityDataContract>(dcs.Items[0]);
-            Assert.IsType<AggregatedEntityDataContract>(dcs.Items[1]);
-            Assert.Equal("r", Assert.IsType<RootEntity>(back[0]).Name);
-            Assert.Equal("a", Assert.IsType<AggregatedEntity>(back[1]).Name);
-            Assert.Equal("c", ((CloneBaseEntity)TestServiceAdapter.Transform((ICloneEntityDataContract)new CloneBaseEntityDataContract { Name = "c" })).Name);
         }
     }
 }

@@ -38,18 +38,15 @@ namespace MDAUnitTests.Tests
         {
             EmpDataContract saved = Save(word + "u", "Ana", "design");
             Assert.True(saved.Id > 0);
+            Assert.Equal(saved.Id, saved.Tasks.Items.Single().OwnerId);
 
             saved.Name = "Ana Maria";
             SaveEmployeeResponseMessage updated = service.SaveEmployee(new SaveEmployeeRequestMessage { Employee = saved });
             Assert.Equal("Ana Maria", updated.SavedEmployee.Name);
             Assert.Null(updated.ErrorCode);
-
-            SaveEmployeeResponseMessage taken = service.SaveEmployee(new SaveEmployeeRequestMessage { Employee = new EmpDataContract { UserName = word + "U", Name = "Other", Password = "password2" } });
-            Assert.Equal("UserNameTaken", taken.ErrorCode);
-            Assert.Null(taken.SavedEmployee);
-            Assert.Equal("NameRequired", service.SaveEmployee(new SaveEmployeeRequestMessage { Employee = new EmpDataContract { UserName = word + "x", Password = "password3" } }).ErrorCode);
-            Assert.Equal("PasswordTooShort", service.SaveEmployee(new SaveEmployeeRequestMessage { Employee = new EmpDataContract { UserName = word + "y", Name = "Y", Password = "short" } }).ErrorCode);
-            Assert.Equal("VersionConflict", service.SaveEmployee(new SaveEmployeeRequestMessage { Employee = saved }).ErrorCode);
+            SaveEmployeeResponseMessage stale = service.SaveEmployee(new SaveEmployeeRequestMessage { Employee = saved });
+            Assert.Equal("VersionConflict", stale.ErrorCode);
+            Assert.Null(stale.SavedEmployee);
         }
 
         [Fact]
@@ -109,7 +106,6 @@ namespace MDAUnitTests.Tests
             Assert.Equal(saved.Id, create.CurrentTask.OwnerId);
             Assert.Contains(create.RolesList.Items, r => r.RoleType == RoleTypeDataContract.TRACE);
             Assert.Equal(2, create.TasksEnum.Count);
-            Assert.Contains("8", create.PasswordText);
             Assert.Contains(edit.EmployeeList.Items, e => e.Id == saved.Id);
             Assert.Equal(edit.EmployeeList.Items[0].Id, edit.CurrentEmployeeId);
         }

@@ -10,8 +10,6 @@ namespace MDAUnitTests.Entities.Vortaltests
     /// </summary>
     public static class EmployeeSearchRules
     {
-        public const int MinimumPasswordLength = 8;
-
         public static CustomList<EmployeeSearchQueryResultSet> Search(EmployeeSearchQueryParameters parameters)
         {
             parameters = parameters ?? new EmployeeSearchQueryParameters();

@@ -53,7 +53,7 @@ namespace MDAUnitTests.Entities.Vortaltests.BusinessTransactions
                 RolesList = repository.GetAll<Role>(false),
                 CurrentTask = new Task { OwnerId = employee.Id, Category = TaskCategoriesEnum.Bugfixes },
                 TasksEnum = new CustomList<TaskCategoriesEnum>((TaskCategoriesEnum[])Enum.GetValues(typeof(TaskCategoriesEnum))),
-                PasswordText = "The password needs at least " + EmployeeSearchRules.MinimumPasswordLength + " characters."
+                PasswordText = "Password"
             };
         }
     }

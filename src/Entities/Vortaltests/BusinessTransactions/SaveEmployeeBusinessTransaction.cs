@@ -1,5 +1,4 @@
 using System.Linq;
-using System;
 using Fenlalio.CommonLibrary.BusinessTransactions;
 
 namespace MDAUnitTests.Entities.Vortaltests.BusinessTransactions
@@ -38,33 +37,19 @@ namespace MDAUnitTests.Entities.Vortaltests.BusinessTransactions
         protected override void ExecuteTransaction()
         {
             Output = new SaveEmployeeBusinessTransactionOuput();
-            Emp employee = Input.Employee;
-            if (employee == null || string.IsNullOrWhiteSpace(employee.UserName))
+            try
             {
-                Output.ErrorCode = "UserNameRequired";
-            }
-            else if (string.IsNullOrWhiteSpace(employee.Name))
-            {
-                Output.ErrorCode = "NameRequired";
-            }
-            else if ((employee.Password ?? "").Length < EmployeeSearchRules.MinimumPasswordLength)
-            {
-                Output.ErrorCode = "PasswordTooShort";
-            }
-            else if (RepositoryContext.Current.GetAll<Emp>(false).Any(e => e.Id != employee.Id && string.Equals(e.UserName, employee.UserName, StringComparison.OrdinalIgnoreCase)))
-            {
-                Output.ErrorCode = "UserNameTaken";
-            }
-            else
-            {
-                try
+                Emp saved = RepositoryContext.Current.Save(Input.Employee, SessionInfo.UserName);
+                if (saved.Tasks != null && saved.Tasks.Any(t => t.OwnerId != saved.Id))
                 {
-                    Output.SavedEmployee = RepositoryContext.Current.Save(employee, SessionInfo.UserName);
+                    saved.Tasks.ForEach(t => t.OwnerId = saved.Id);
+                    saved = RepositoryContext.Current.Update(saved, SessionInfo.UserName);
                 }
-                catch (BusinessException exception)
-                {
-                    Output.ErrorCode = exception.Code;
-                }
+                Output.SavedEmployee = saved;
+            }
+            catch (BusinessException exception)
+            {
+                Output.ErrorCode = exception.Code;
             }
         }
     }
