@@ -68,6 +68,7 @@ namespace MDAUnitTests.Services.Implementation.ModelTests
             if (ent != null)
             {
                 dc = new SimpleGen2EntityAttGrp3DataContract();
+                dc.InternalUID = ent.InternalUID;
                 // Properties
                 dc.Id = ent.Id;
                 dc.TextAtt = ent.TextAtt;
