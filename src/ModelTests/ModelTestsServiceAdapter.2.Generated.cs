@@ -152,8 +152,8 @@ namespace MDAUnitTests.Services.Implementation.ModelTests
 		
 		#region AttributeGroups (Get)
 		/// <summary>
-		/// The read-only group has no InternalUID, audit fields or Id, so a contract built here
-		/// cannot be matched back to an entity by identity.
+		/// The read-only group carries InternalUID but no audit fields or Id, so a contract built
+		/// here cannot be matched back to a stored record by Id.
 		/// </summary>
 		public static MDAUnitTests.Services.Contracts.ModelTests.NonPersistableGen2EntityAttGrp1DataContract TransformToNonPersistableGen2EntityAttGrp1AttributeGroup(MDAUnitTests.Entities.ModelTests.NonPersistableGen2EntityAttGrp1 ent)
         {
@@ -161,6 +161,7 @@ namespace MDAUnitTests.Services.Implementation.ModelTests
             if (ent != null)
             {
 				dc = new MDAUnitTests.Services.Contracts.ModelTests.NonPersistableGen2EntityAttGrp1DataContract();
+				dc.InternalUID = ent.InternalUID;
 				
 				
 				dc.TextAtt = ent.TextAtt;
