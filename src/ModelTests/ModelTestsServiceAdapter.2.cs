@@ -41,8 +41,8 @@ namespace MDAUnitTests.Services.Implementation.ModelTests
         }
 
         /// <summary>
-        /// Outbound copy from entity to contract. InternalUID is not copied here, although the
-        /// inbound overload copies it, so a round trip loses it.
+        /// Outbound copy from entity to contract. InternalUID is copied here, as the
+        /// inbound overload copies it, so a round trip keeps it.
         /// </summary>
         public static SimpleGen2EntityAttGrp1DataContract TransformToSimpleGen2EntityAttGrp1AttributeGroup(SimpleGen2EntityAttGrp1 ent)
         {
@@ -51,6 +51,7 @@ namespace MDAUnitTests.Services.Implementation.ModelTests
             if (ent != null)
             {
                 ret = new SimpleGen2EntityAttGrp1DataContract();
+                ret.InternalUID = ent.InternalUID;
                 ret.Id = ent.Id;
                 ret.TextAtt = ent.TextAtt;
                 ret.IntegerAtt = ent.IntegerAtt;
