@@ -111,6 +111,7 @@ namespace MDAUnitTests.Services.Implementation.ModelTests
 			if(ent != null)
 			{
 				dc = new SimpleGen2EntityAttGrp4DataContract();
+				dc.InternalUID = ent.InternalUID;
 				dc.Id = ent.Id;
 				dc.TextAtt = ent.TextAtt;
 				dc.IntegerAtt = ent.IntegerAtt;
