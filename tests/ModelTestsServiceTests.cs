@@ -69,11 +69,13 @@ namespace MDAUnitTests.Tests
         {
             SimpleGen2Entity stored = Store(new SimpleGen2Entity
             {
+                InternalUID = Guid.NewGuid(),
                 TextAtt = word,
                 IntegerAtt = 5,
                 BooleanAtt = true,
                 SimpleCompositionOne2Many = new CustomList<SimpleGen2Entity> { new SimpleGen2Entity { TextAtt = "child" } },
-                SimpleCompositionZero2One = new SimpleGen2Entity { TextAtt = "single" }
+                SimpleCompositionZero2One = new SimpleGen2Entity { InternalUID = Guid.NewGuid(), TextAtt = "single" },
+                NonPersistableCompositionOne2Many = new CustomList<NonPersistableGen2Entity> { new NonPersistableGen2Entity { InternalUID = Guid.NewGuid() } }
             });
 
             InitSimpleGen2EntityTestsModelResponseMessage model = service.InitSimpleGen2EntityTestsModel(new InitSimpleGen2EntityTestsModelRequestMessage { EntityId = stored.Id });
@@ -84,6 +86,10 @@ namespace MDAUnitTests.Tests
             Assert.Equal("child", model.EntityAttGrp3.SimpleCompositionOne2Many.Items[0].TextAtt);
             Assert.Equal("single", model.EntityAttGrp4.SimpleCompositionZero2One.TextAtt);
             Assert.Equal(5, group3.IntegerAtt);
+            Assert.Equal(stored.InternalUID, model.EntityAttGrp3.InternalUID);
+            Assert.Equal(stored.InternalUID, model.EntityAttGrp4.InternalUID);
+            Assert.Equal(stored.SimpleCompositionZero2One.InternalUID, model.EntityAttGrp4.SimpleCompositionZero2One.InternalUID);
+            Assert.Equal(stored.NonPersistableCompositionOne2Many[0].InternalUID, model.EntityAttGrp4.NonPersistableCompositionOne2Many.Items[0].InternalUID);
             Assert.Null(service.InitSimpleGen2EntityTestsModel(new InitSimpleGen2EntityTestsModelRequestMessage()).Entity);
         }
 
