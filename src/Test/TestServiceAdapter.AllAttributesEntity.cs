@@ -26,28 +26,26 @@ namespace MDAUnitTests.Services.Implementation.Test
                 dc.InternalUID = ent.InternalUID;
                 // Audit fields are filled by the shared adapter before the per-field copies.
                 SOAAdapter.SetAuditFieldsInDataContract(ent, dc);
-                if (ent.NullableBoolean != null) dc.NullableBoolean = (bool?)ent.NullableBoolean;
-                if (ent.Text != null) dc.Text = (string)ent.Text;
-                if (ent.Password != null) dc.Password = (string)ent.Password;
-                if (ent.PhoneNumber != null) dc.PhoneNumber = (string)ent.PhoneNumber;
-                // Short is widened to int? only for the null test, and the value itself is
-                // assigned as is.
-                if (((int?)ent.Short) != null) dc.Short = ent.Short;
-                if (ent.Integer != null) dc.Integer = (int?)ent.Integer;
-                if (ent.Long != null) dc.Long = (long?)ent.Long;
-                if (ent.Float != null) dc.Float = (float?)ent.Float;
-                if (ent.Double != null) dc.Double = (double?)ent.Double;
-                if (ent.DecimalValue != null) dc.DecimalValue = (decimal?)ent.DecimalValue;
-                if (ent.CurrencyValue != null) dc.CurrencyValue = (decimal?)ent.CurrencyValue;
+                if (ent.NullableBoolean != null) dc.NullableBoolean = ent.NullableBoolean;
+                if (ent.Text != null) dc.Text = ent.Text;
+                if (ent.Password != null) dc.Password = ent.Password;
+                if (ent.PhoneNumber != null) dc.PhoneNumber = ent.PhoneNumber;
+                if (ent.Short != null) dc.Short = ent.Short;
+                if (ent.Integer != null) dc.Integer = ent.Integer;
+                if (ent.Long != null) dc.Long = ent.Long;
+                if (ent.Float != null) dc.Float = ent.Float;
+                if (ent.Double != null) dc.Double = ent.Double;
+                if (ent.DecimalValue != null) dc.DecimalValue = ent.DecimalValue;
+                if (ent.CurrencyValue != null) dc.CurrencyValue = ent.CurrencyValue;
                 // The byte array is assigned by reference, so the contract and the entity hold the
                 // same array.
-                if (ent.Binary != null) dc.Binary = (byte[])ent.Binary;
-                if (ent.Boolean != null) dc.Boolean = (bool?)ent.Boolean;
+                if (ent.Binary != null) dc.Binary = ent.Binary;
+                if (ent.Boolean != null) dc.Boolean = ent.Boolean;
                 // Enum, Composition and MultipleComposition go through the Transform overloads on
-                // this class instead of a cast, so nested records are converted as well.
+                // this class, so nested records are converted as well.
                 if (ent.Enum != null) dc.Enum = Transform(ent.Enum);
-                if (ent.Date != null) dc.Date = (System.DateTime?)ent.Date;
-                if (ent.AggregationId != null) dc.AggregationId = (long?)ent.AggregationId;
+                if (ent.Date != null) dc.Date = ent.Date;
+                if (ent.AggregationId != null) dc.AggregationId = ent.AggregationId;
                 // Both aggregation id lists go through the shared adapter; a null list leaves the
                 // contract member untouched.
                 if (ent.MultipleAggregationIds != null) dc.MultipleAggregationIds = SOAAdapter.Transform(ent.MultipleAggregationIds);
@@ -55,24 +53,24 @@ namespace MDAUnitTests.Services.Implementation.Test
                 if (ent.Composition != null) dc.Composition = Transform(ent.Composition);
                 if (ent.MultipleComposition != null) dc.MultipleComposition = Transform(ent.MultipleComposition);
                 dc.Id = ent.Id;
-                if (ent.CommercialTermCode != null) dc.CommercialTermCode = (string)ent.CommercialTermCode;
-                if (ent.CommercialTermVersion != null) dc.CommercialTermVersion = (string)ent.CommercialTermVersion;
-                if (ent.CommercialTermNorm != null) dc.CommercialTermNorm = (string)ent.CommercialTermNorm;
-                if (ent.CountryCode != null) dc.CountryCode = (string)ent.CountryCode;
-                if (ent.CountryVersion != null) dc.CountryVersion = (string)ent.CountryVersion;
-                if (ent.CountryNorm != null) dc.CountryNorm = (string)ent.CountryNorm;
-                if (ent.CountryDivisionCode != null) dc.CountryDivisionCode = (string)ent.CountryDivisionCode;
-                if (ent.CountryDivisionVersion != null) dc.CountryDivisionVersion = (string)ent.CountryDivisionVersion;
-                if (ent.CountryDivisionNorm != null) dc.CountryDivisionNorm = (string)ent.CountryDivisionNorm;
-                if (ent.CountrySubDivisionCode != null) dc.CountrySubDivisionCode = (string)ent.CountrySubDivisionCode;
-                if (ent.CountrySubDivisionVersion != null) dc.CountrySubDivisionVersion = (string)ent.CountrySubDivisionVersion;
-                if (ent.CountrySubDivisionNorm != null) dc.CountrySubDivisionNorm = (string)ent.CountrySubDivisionNorm;
-                if (ent.CurrencyCode != null) dc.CurrencyCode = (string)ent.CurrencyCode;
-                if (ent.LanguageCode != null) dc.LanguageCode = (string)ent.LanguageCode;
-                if (ent.LanguageVersion != null) dc.LanguageVersion = (string)ent.LanguageVersion;
-                if (ent.LanguageNorm != null) dc.LanguageNorm = (string)ent.LanguageNorm;
-                if (ent.TimeZoneCode != null) dc.TimeZoneCode = (string)ent.TimeZoneCode;
-                if (ent.CultureCode != null) dc.CultureCode = (string)ent.CultureCode;
+                if (ent.CommercialTermCode != null) dc.CommercialTermCode = ent.CommercialTermCode;
+                if (ent.CommercialTermVersion != null) dc.CommercialTermVersion = ent.CommercialTermVersion;
+                if (ent.CommercialTermNorm != null) dc.CommercialTermNorm = ent.CommercialTermNorm;
+                if (ent.CountryCode != null) dc.CountryCode = ent.CountryCode;
+                if (ent.CountryVersion != null) dc.CountryVersion = ent.CountryVersion;
+                if (ent.CountryNorm != null) dc.CountryNorm = ent.CountryNorm;
+                if (ent.CountryDivisionCode != null) dc.CountryDivisionCode = ent.CountryDivisionCode;
+                if (ent.CountryDivisionVersion != null) dc.CountryDivisionVersion = ent.CountryDivisionVersion;
+                if (ent.CountryDivisionNorm != null) dc.CountryDivisionNorm = ent.CountryDivisionNorm;
+                if (ent.CountrySubDivisionCode != null) dc.CountrySubDivisionCode = ent.CountrySubDivisionCode;
+                if (ent.CountrySubDivisionVersion != null) dc.CountrySubDivisionVersion = ent.CountrySubDivisionVersion;
+                if (ent.CountrySubDivisionNorm != null) dc.CountrySubDivisionNorm = ent.CountrySubDivisionNorm;
+                if (ent.CurrencyCode != null) dc.CurrencyCode = ent.CurrencyCode;
+                if (ent.LanguageCode != null) dc.LanguageCode = ent.LanguageCode;
+                if (ent.LanguageVersion != null) dc.LanguageVersion = ent.LanguageVersion;
+                if (ent.LanguageNorm != null) dc.LanguageNorm = ent.LanguageNorm;
+                if (ent.TimeZoneCode != null) dc.TimeZoneCode = ent.TimeZoneCode;
+                if (ent.CultureCode != null) dc.CultureCode = ent.CultureCode;
             }
 
             return dc;

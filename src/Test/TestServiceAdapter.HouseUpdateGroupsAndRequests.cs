@@ -269,12 +269,12 @@ namespace MDAUnitTests.Services.Implementation.Test
 			{
 				{
 					if(dc.EntitiesToCreate != null)
-						btInput.EntitiesToCreate = (CustomList<Wife>) Transform(dc.EntitiesToCreate);
+						btInput.EntitiesToCreate = Transform(dc.EntitiesToCreate);
      			}
 
      			{
      				if(dc.EntitiesToUpdate != null)
-						btInput.EntitiesToUpdate = (CustomList<Wife>) Transform(dc.EntitiesToUpdate);
+						btInput.EntitiesToUpdate = Transform(dc.EntitiesToUpdate);
      			}
 
      			{

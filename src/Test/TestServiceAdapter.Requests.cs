@@ -26,29 +26,29 @@ namespace MDAUnitTests.Services.Implementation.Test
         }
         
         /// <summary>
-        /// Precondition: dc must not be null. Casting null succeeds, but reading EntitiesToCreate
-        /// from it throws NullReferenceException. Transform checks for null before calling this
+        /// Precondition: dc must not be null. Reading EntitiesToCreate from null throws
+        /// NullReferenceException. Transform checks for null before calling this
         /// method; direct callers must do the same.
         /// </summary>
         public static void Fill(MDAUnitTests.Entities.Test.BusinessTransactions.CUDNonPersistedAttributesEntityBusinessTransactionInput btInput, MDAUnitTests.Services.Contracts.Test.CUDNonPersistedAttributesEntityRequestMessage dc)
         {
             // The create, update and delete lists are each copied only when present, so a message
             // that leaves a list out leaves that list on the input at whatever the input's
-            // constructor set. The casts to the Generated types reach the members declared there.
-            if (((MDAUnitTests.Services.Contracts.Test.Generated.CUDNonPersistedAttributesEntityRequestMessageGenerated)(dc)).EntitiesToCreate != null)
+            // constructor set.
+            if (dc.EntitiesToCreate != null)
             {
-                ((MDAUnitTests.Entities.Test.BusinessTransactions.CUDNonPersistedAttributesEntityBusinessTransactionInputGenerated)(btInput)).EntitiesToCreate = ((Fenlalio.CommonLibrary.Collections.CustomList<MDAUnitTests.Entities.Test.NonPersistedAttributesEntity>)(Transform(((MDAUnitTests.Services.Contracts.Test.Generated.CUDNonPersistedAttributesEntityRequestMessageGenerated)(dc)).EntitiesToCreate)));
+                btInput.EntitiesToCreate = Transform(dc.EntitiesToCreate);
             }
-            if (((MDAUnitTests.Services.Contracts.Test.Generated.CUDNonPersistedAttributesEntityRequestMessageGenerated)(dc)).EntitiesToUpdate != null)
+            if (dc.EntitiesToUpdate != null)
             {
-                ((MDAUnitTests.Entities.Test.BusinessTransactions.CUDNonPersistedAttributesEntityBusinessTransactionInputGenerated)(btInput)).EntitiesToUpdate = ((Fenlalio.CommonLibrary.Collections.CustomList<MDAUnitTests.Entities.Test.NonPersistedAttributesEntity>)(Transform(((MDAUnitTests.Services.Contracts.Test.Generated.CUDNonPersistedAttributesEntityRequestMessageGenerated)(dc)).EntitiesToUpdate)));
+                btInput.EntitiesToUpdate = Transform(dc.EntitiesToUpdate);
             }
             // Delete takes the Items of the request's list directly and does not convert them
             // through a Transform overload as create and update do, so the input receives the
             // request's own Items reference.
-            if (((MDAUnitTests.Services.Contracts.Test.Generated.CUDNonPersistedAttributesEntityRequestMessageGenerated)(dc)).EntitiesToDelete != null)
+            if (dc.EntitiesToDelete != null)
             {
-                ((MDAUnitTests.Entities.Test.BusinessTransactions.CUDNonPersistedAttributesEntityBusinessTransactionInputGenerated)(btInput)).EntitiesToDelete = (((MDAUnitTests.Services.Contracts.Test.Generated.CUDNonPersistedAttributesEntityRequestMessageGenerated)(dc)).EntitiesToDelete != null ? ((MDAUnitTests.Services.Contracts.Test.Generated.CUDNonPersistedAttributesEntityRequestMessageGenerated)(dc)).EntitiesToDelete.Items : null);
+                btInput.EntitiesToDelete = (dc.EntitiesToDelete != null ? dc.EntitiesToDelete.Items : null);
             }
         }
         /// <summary>
@@ -69,9 +69,9 @@ namespace MDAUnitTests.Services.Implementation.Test
         {
             // InputCloneEntity is converted only when present. When it is absent, the input keeps
             // its default instead of being given the result of converting null.
-            if (((MDAUnitTests.Services.Contracts.Test.Generated.InterfaceEntityBusinessTransactionRequestMessageGenerated)(dc)).InputCloneEntity != null)
+            if (dc.InputCloneEntity != null)
             {
-                ((MDAUnitTests.Entities.Test.BusinessTransactions.InterfaceEntityBusinessTransactionBusinessTransactionInputGenerated)(btInput)).InputCloneEntity = Transform(((MDAUnitTests.Services.Contracts.Test.Generated.InterfaceEntityBusinessTransactionRequestMessageGenerated)(dc)).InputCloneEntity);
+                btInput.InputCloneEntity = Transform(dc.InputCloneEntity);
             }
         }
         /// <summary>
@@ -95,7 +95,7 @@ namespace MDAUnitTests.Services.Implementation.Test
         /// </summary>
         public static void Fill(MDAUnitTests.Entities.Test.BusinessTransactions.SaveRootEntityBusinessTransactionInput btInput, MDAUnitTests.Services.Contracts.Test.SaveRootEntityRequestMessage dc)
         {
-            ((MDAUnitTests.Entities.Test.BusinessTransactions.SaveRootEntityBusinessTransactionInputGenerated)(btInput)).RootEntity = Transform(((MDAUnitTests.Services.Contracts.Test.Generated.SaveRootEntityRequestMessageGenerated)(dc)).RootEntity);
+            btInput.RootEntity = Transform(dc.RootEntity);
         }
         /// <summary>
         /// A null message gives a null input. Otherwise Fill runs before the input is returned.
@@ -117,7 +117,7 @@ namespace MDAUnitTests.Services.Implementation.Test
         /// </summary>
         public static void Fill(MDAUnitTests.Entities.Test.BusinessTransactions.QuickSearchBusinessTransactionInput btInput, MDAUnitTests.Services.Contracts.Test.QuickSearchRequestMessage dc)
         {
-            ((MDAUnitTests.Entities.Test.BusinessTransactions.QuickSearchBusinessTransactionInputGenerated)(btInput)).QueryParameters = Transform(((MDAUnitTests.Services.Contracts.Test.Generated.QuickSearchRequestMessageGenerated)(dc)).QueryParameters);
+            btInput.QueryParameters = Transform(dc.QueryParameters);
         }
         public static MDAUnitTests.Entities.Test.BusinessTransactions.InitBlockUISampleModelBusinessTransactionInput Transform(MDAUnitTests.Services.Contracts.Test.InitBlockUISampleModelRequestMessage dc)
         {
@@ -152,9 +152,9 @@ namespace MDAUnitTests.Services.Implementation.Test
         {
             // The action name is copied only when it is non-null. An empty string is still copied,
             // because only null counts as absent here.
-            if (((MDAUnitTests.Services.Contracts.Test.Generated.InitViewModelTestsModelRequestMessageGenerated)(dc)).ControllerInitActionName != null)
+            if (dc.ControllerInitActionName != null)
             {
-                ((MDAUnitTests.Entities.Test.BusinessTransactions.InitViewModelTestsModelBusinessTransactionInputGenerated)(btInput)).ControllerInitActionName = ((MDAUnitTests.Services.Contracts.Test.Generated.InitViewModelTestsModelRequestMessageGenerated)(dc)).ControllerInitActionName;
+                btInput.ControllerInitActionName = dc.ControllerInitActionName;
             }
         }
         public static MDAUnitTests.Entities.Test.BusinessTransactions.InitSingleIncludeNonPrimitiveValueBindTestModelBusinessTransactionInput Transform(MDAUnitTests.Services.Contracts.Test.InitSingleIncludeNonPrimitiveValueBindTestModelRequestMessage dc)
@@ -173,9 +173,9 @@ namespace MDAUnitTests.Services.Implementation.Test
         /// </summary>
         public static void Fill(MDAUnitTests.Entities.Test.BusinessTransactions.InitSingleIncludeNonPrimitiveValueBindTestModelBusinessTransactionInput btInput, MDAUnitTests.Services.Contracts.Test.InitSingleIncludeNonPrimitiveValueBindTestModelRequestMessage dc)
         {
-            if (((MDAUnitTests.Services.Contracts.Test.Generated.InitSingleIncludeNonPrimitiveValueBindTestModelRequestMessageGenerated)(dc)).ControllerInitActionName != null)
+            if (dc.ControllerInitActionName != null)
             {
-                ((MDAUnitTests.Entities.Test.BusinessTransactions.InitSingleIncludeNonPrimitiveValueBindTestModelBusinessTransactionInputGenerated)(btInput)).ControllerInitActionName = ((MDAUnitTests.Services.Contracts.Test.Generated.InitSingleIncludeNonPrimitiveValueBindTestModelRequestMessageGenerated)(dc)).ControllerInitActionName;
+                btInput.ControllerInitActionName = dc.ControllerInitActionName;
             }
         }
         public static MDAUnitTests.Entities.Test.BusinessTransactions.CUDSampleEntityBusinessTransactionInput Transform(MDAUnitTests.Services.Contracts.Test.CUDSampleEntityRequestMessage dc)
@@ -191,22 +191,20 @@ namespace MDAUnitTests.Services.Implementation.Test
         
         public static void Fill(MDAUnitTests.Entities.Test.BusinessTransactions.CUDSampleEntityBusinessTransactionInput btInput, MDAUnitTests.Services.Contracts.Test.CUDSampleEntityRequestMessage dc)
         {
-            // Same rule as the other CUD messages: each list is copied only when present, and the
-            // result of Transform is cast to the CustomList of SampleEntity that the input
-            // expects.
-            if (((MDAUnitTests.Services.Contracts.Test.Generated.CUDSampleEntityRequestMessageGenerated)(dc)).EntitiesToCreate != null)
+            // Same rule as the other CUD messages: each list is copied only when present.
+            if (dc.EntitiesToCreate != null)
             {
-                ((MDAUnitTests.Entities.Test.BusinessTransactions.CUDSampleEntityBusinessTransactionInputGenerated)(btInput)).EntitiesToCreate = ((Fenlalio.CommonLibrary.Collections.CustomList<MDAUnitTests.Entities.Test.SampleEntity>)(Transform(((MDAUnitTests.Services.Contracts.Test.Generated.CUDSampleEntityRequestMessageGenerated)(dc)).EntitiesToCreate)));
+                btInput.EntitiesToCreate = Transform(dc.EntitiesToCreate);
             }
-            if (((MDAUnitTests.Services.Contracts.Test.Generated.CUDSampleEntityRequestMessageGenerated)(dc)).EntitiesToUpdate != null)
+            if (dc.EntitiesToUpdate != null)
             {
-                ((MDAUnitTests.Entities.Test.BusinessTransactions.CUDSampleEntityBusinessTransactionInputGenerated)(btInput)).EntitiesToUpdate = ((Fenlalio.CommonLibrary.Collections.CustomList<MDAUnitTests.Entities.Test.SampleEntity>)(Transform(((MDAUnitTests.Services.Contracts.Test.Generated.CUDSampleEntityRequestMessageGenerated)(dc)).EntitiesToUpdate)));
+                btInput.EntitiesToUpdate = Transform(dc.EntitiesToUpdate);
             }
             // Deleted items are passed as the request list's Items and are not converted entity by
             // entity.
-            if (((MDAUnitTests.Services.Contracts.Test.Generated.CUDSampleEntityRequestMessageGenerated)(dc)).EntitiesToDelete != null)
+            if (dc.EntitiesToDelete != null)
             {
-                ((MDAUnitTests.Entities.Test.BusinessTransactions.CUDSampleEntityBusinessTransactionInputGenerated)(btInput)).EntitiesToDelete = (((MDAUnitTests.Services.Contracts.Test.Generated.CUDSampleEntityRequestMessageGenerated)(dc)).EntitiesToDelete != null ? ((MDAUnitTests.Services.Contracts.Test.Generated.CUDSampleEntityRequestMessageGenerated)(dc)).EntitiesToDelete.Items : null);
+                btInput.EntitiesToDelete = (dc.EntitiesToDelete != null ? dc.EntitiesToDelete.Items : null);
             }
         }
         public static MDAUnitTests.Entities.Test.BusinessTransactions.HouseGetAllBusinessTransactionInput Transform(MDAUnitTests.Services.Contracts.Test.HouseGetAllRequestMessage dc)
@@ -225,9 +223,9 @@ namespace MDAUnitTests.Services.Implementation.Test
             // GetAuditFields is compared with null, so it is a nullable or reference type. The
             // input's value is overwritten only when the caller supplied one; when the flag is
             // absent, the input keeps its own default.
-            if (((MDAUnitTests.Services.Contracts.Test.Generated.HouseGetAllRequestMessageGenerated)(dc)).GetAuditFields != null)
+            if (dc.GetAuditFields != null)
             {
-                ((MDAUnitTests.Entities.Test.BusinessTransactions.HouseGetAllBusinessTransactionInputGenerated)(btInput)).GetAuditFields = ((MDAUnitTests.Services.Contracts.Test.Generated.HouseGetAllRequestMessageGenerated)(dc)).GetAuditFields;
+                btInput.GetAuditFields = dc.GetAuditFields;
             }
         }
         public static MDAUnitTests.Entities.Test.BusinessTransactions.ListByDateBusinessTransactionInput Transform(MDAUnitTests.Services.Contracts.Test.ListByDateRequestMessage dc)
@@ -246,7 +244,7 @@ namespace MDAUnitTests.Services.Implementation.Test
         /// </summary>
         public static void Fill(MDAUnitTests.Entities.Test.BusinessTransactions.ListByDateBusinessTransactionInput btInput, MDAUnitTests.Services.Contracts.Test.ListByDateRequestMessage dc)
         {
-            ((MDAUnitTests.Entities.Test.BusinessTransactions.ListByDateBusinessTransactionInputGenerated)(btInput)).QueryParameters = Transform(((MDAUnitTests.Services.Contracts.Test.Generated.ListByDateRequestMessageGenerated)(dc)).QueryParameters);
+            btInput.QueryParameters = Transform(dc.QueryParameters);
         }
         public static MDAUnitTests.Entities.Test.BusinessTransactions.SaveSampleEntityBusinessTransactionInput Transform(MDAUnitTests.Services.Contracts.Test.SaveSampleEntityRequestMessage dc)
         {
@@ -265,7 +263,7 @@ namespace MDAUnitTests.Services.Implementation.Test
         /// </summary>
         public static void Fill(MDAUnitTests.Entities.Test.BusinessTransactions.SaveSampleEntityBusinessTransactionInput btInput, MDAUnitTests.Services.Contracts.Test.SaveSampleEntityRequestMessage dc)
         {
-            ((MDAUnitTests.Entities.Test.BusinessTransactions.SaveSampleEntityBusinessTransactionInputGenerated)(btInput)).EntityToSave = Transform(((MDAUnitTests.Services.Contracts.Test.Generated.SaveSampleEntityRequestMessageGenerated)(dc)).EntityToSave);
+            btInput.EntityToSave = Transform(dc.EntityToSave);
         }
         public static MDAUnitTests.Entities.Test.BusinessTransactions.RootEntityGetAllBusinessTransactionInput Transform(MDAUnitTests.Services.Contracts.Test.RootEntityGetAllRequestMessage dc)
         {
@@ -282,9 +280,9 @@ namespace MDAUnitTests.Services.Implementation.Test
         {
             // The audit flag is copied only when it was given. An explicit false is copied as
             // false and does not count as absent.
-            if (((MDAUnitTests.Services.Contracts.Test.Generated.RootEntityGetAllRequestMessageGenerated)(dc)).GetAuditFields != null)
+            if (dc.GetAuditFields != null)
             {
-                ((MDAUnitTests.Entities.Test.BusinessTransactions.RootEntityGetAllBusinessTransactionInputGenerated)(btInput)).GetAuditFields = ((MDAUnitTests.Services.Contracts.Test.Generated.RootEntityGetAllRequestMessageGenerated)(dc)).GetAuditFields;
+                btInput.GetAuditFields = dc.GetAuditFields;
             }
         }
         public static MDAUnitTests.Entities.Test.BusinessTransactions.SampleQuerySingleBusinessTransactionInput Transform(MDAUnitTests.Services.Contracts.Test.SampleQuerySingleRequestMessage dc)
@@ -302,9 +300,9 @@ namespace MDAUnitTests.Services.Implementation.Test
         {
             // As with the other queries, a missing GetAuditFields leaves the input's default in
             // place.
-            if (((MDAUnitTests.Services.Contracts.Test.Generated.SampleQuerySingleRequestMessageGenerated)(dc)).GetAuditFields != null)
+            if (dc.GetAuditFields != null)
             {
-                ((MDAUnitTests.Entities.Test.BusinessTransactions.SampleQuerySingleBusinessTransactionInputGenerated)(btInput)).GetAuditFields = ((MDAUnitTests.Services.Contracts.Test.Generated.SampleQuerySingleRequestMessageGenerated)(dc)).GetAuditFields;
+                btInput.GetAuditFields = dc.GetAuditFields;
             }
         }
         public static MDAUnitTests.Entities.Test.BusinessTransactions.SampleBusinessTransactionWithServiceImplementationMethodBusinessTransactionInput Transform(MDAUnitTests.Services.Contracts.Test.SampleBusinessTransactionWithServiceImplementationMethodRequestMessage dc)
@@ -340,18 +338,18 @@ namespace MDAUnitTests.Services.Implementation.Test
             // The root entities with a single composition follow the same create, update and
             // delete copying. Each list is independent, so one message may carry any combination
             // of the three lists.
-            if (((MDAUnitTests.Services.Contracts.Test.Generated.CUDRootEntityWithSingleCompositionRequestMessageGenerated)(dc)).EntitiesToCreate != null)
+            if (dc.EntitiesToCreate != null)
             {
-                ((MDAUnitTests.Entities.Test.BusinessTransactions.CUDRootEntityWithSingleCompositionBusinessTransactionInputGenerated)(btInput)).EntitiesToCreate = ((Fenlalio.CommonLibrary.Collections.CustomList<MDAUnitTests.Entities.Test.RootEntityWithSingleComposition>)(Transform(((MDAUnitTests.Services.Contracts.Test.Generated.CUDRootEntityWithSingleCompositionRequestMessageGenerated)(dc)).EntitiesToCreate)));
+                btInput.EntitiesToCreate = Transform(dc.EntitiesToCreate);
             }
-            if (((MDAUnitTests.Services.Contracts.Test.Generated.CUDRootEntityWithSingleCompositionRequestMessageGenerated)(dc)).EntitiesToUpdate != null)
+            if (dc.EntitiesToUpdate != null)
             {
-                ((MDAUnitTests.Entities.Test.BusinessTransactions.CUDRootEntityWithSingleCompositionBusinessTransactionInputGenerated)(btInput)).EntitiesToUpdate = ((Fenlalio.CommonLibrary.Collections.CustomList<MDAUnitTests.Entities.Test.RootEntityWithSingleComposition>)(Transform(((MDAUnitTests.Services.Contracts.Test.Generated.CUDRootEntityWithSingleCompositionRequestMessageGenerated)(dc)).EntitiesToUpdate)));
+                btInput.EntitiesToUpdate = Transform(dc.EntitiesToUpdate);
             }
             // Delete hands over the request's Items without converting them.
-            if (((MDAUnitTests.Services.Contracts.Test.Generated.CUDRootEntityWithSingleCompositionRequestMessageGenerated)(dc)).EntitiesToDelete != null)
+            if (dc.EntitiesToDelete != null)
             {
-                ((MDAUnitTests.Entities.Test.BusinessTransactions.CUDRootEntityWithSingleCompositionBusinessTransactionInputGenerated)(btInput)).EntitiesToDelete = (((MDAUnitTests.Services.Contracts.Test.Generated.CUDRootEntityWithSingleCompositionRequestMessageGenerated)(dc)).EntitiesToDelete != null ? ((MDAUnitTests.Services.Contracts.Test.Generated.CUDRootEntityWithSingleCompositionRequestMessageGenerated)(dc)).EntitiesToDelete.Items : null);
+                btInput.EntitiesToDelete = (dc.EntitiesToDelete != null ? dc.EntitiesToDelete.Items : null);
             }
         }
         public static MDAUnitTests.Entities.Test.BusinessTransactions.ServiceTestsBusinessTransactionInput Transform(MDAUnitTests.Services.Contracts.Test.ServiceTestsRequestMessage dc)
@@ -385,9 +383,9 @@ namespace MDAUnitTests.Services.Implementation.Test
         public static void Fill(MDAUnitTests.Entities.Test.BusinessTransactions.InitScriptsAndCssSpecificationTestsModelBusinessTransactionInput btInput, MDAUnitTests.Services.Contracts.Test.InitScriptsAndCssSpecificationTestsModelRequestMessage dc)
         {
             // The action name is copied only when it is non-null.
-            if (((MDAUnitTests.Services.Contracts.Test.Generated.InitScriptsAndCssSpecificationTestsModelRequestMessageGenerated)(dc)).ControllerInitActionName != null)
+            if (dc.ControllerInitActionName != null)
             {
-                ((MDAUnitTests.Entities.Test.BusinessTransactions.InitScriptsAndCssSpecificationTestsModelBusinessTransactionInputGenerated)(btInput)).ControllerInitActionName = ((MDAUnitTests.Services.Contracts.Test.Generated.InitScriptsAndCssSpecificationTestsModelRequestMessageGenerated)(dc)).ControllerInitActionName;
+                btInput.ControllerInitActionName = dc.ControllerInitActionName;
             }
         }
         public static MDAUnitTests.Entities.Test.BusinessTransactions.InitIncludedMvc1ModelBusinessTransactionInput Transform(MDAUnitTests.Services.Contracts.Test.InitIncludedMvc1ModelRequestMessage dc)
@@ -423,7 +421,7 @@ namespace MDAUnitTests.Services.Implementation.Test
         /// </summary>
         public static void Fill(MDAUnitTests.Entities.Test.BusinessTransactions.SampleQueryBusinessTransactionInput btInput, MDAUnitTests.Services.Contracts.Test.SampleQueryRequestMessage dc)
         {
-            ((MDAUnitTests.Entities.Test.BusinessTransactions.SampleQueryBusinessTransactionInputGenerated)(btInput)).QueryParameters = Transform(((MDAUnitTests.Services.Contracts.Test.Generated.SampleQueryRequestMessageGenerated)(dc)).QueryParameters);
+            btInput.QueryParameters = Transform(dc.QueryParameters);
         }
         public static MDAUnitTests.Entities.Test.BusinessTransactions.ErrorBusinessTransactionBusinessTransactionInput Transform(MDAUnitTests.Services.Contracts.Test.ErrorBusinessTransactionRequestMessage dc)
         {
@@ -442,8 +440,8 @@ namespace MDAUnitTests.Services.Implementation.Test
         /// </summary>
         public static void Fill(MDAUnitTests.Entities.Test.BusinessTransactions.ErrorBusinessTransactionBusinessTransactionInput btInput, MDAUnitTests.Services.Contracts.Test.ErrorBusinessTransactionRequestMessage dc)
         {
-            ((MDAUnitTests.Entities.Test.BusinessTransactions.ErrorBusinessTransactionBusinessTransactionInputGenerated)(btInput)).Code = ((MDAUnitTests.Services.Contracts.Test.Generated.ErrorBusinessTransactionRequestMessageGenerated)(dc)).Code;
-            ((MDAUnitTests.Entities.Test.BusinessTransactions.ErrorBusinessTransactionBusinessTransactionInputGenerated)(btInput)).Message = ((MDAUnitTests.Services.Contracts.Test.Generated.ErrorBusinessTransactionRequestMessageGenerated)(dc)).Message;
+            btInput.Code = dc.Code;
+            btInput.Message = dc.Message;
         }
         /// <summary>
         /// A null message gives a null input. Otherwise Fill copies whichever of the three lists
@@ -462,20 +460,19 @@ namespace MDAUnitTests.Services.Implementation.Test
         
         public static void Fill(MDAUnitTests.Entities.Test.BusinessTransactions.CUDRootEntityBusinessTransactionInput btInput, MDAUnitTests.Services.Contracts.Test.CUDRootEntityRequestMessage dc)
         {
-            // Each list is copied only when the request supplies it, and Transform's result is
-            // cast to the CustomList of RootEntity.
-            if (((MDAUnitTests.Services.Contracts.Test.Generated.CUDRootEntityRequestMessageGenerated)(dc)).EntitiesToCreate != null)
+            // Each list is copied only when the request supplies it.
+            if (dc.EntitiesToCreate != null)
             {
-                ((MDAUnitTests.Entities.Test.BusinessTransactions.CUDRootEntityBusinessTransactionInputGenerated)(btInput)).EntitiesToCreate = ((Fenlalio.CommonLibrary.Collections.CustomList<MDAUnitTests.Entities.Test.RootEntity>)(Transform(((MDAUnitTests.Services.Contracts.Test.Generated.CUDRootEntityRequestMessageGenerated)(dc)).EntitiesToCreate)));
+                btInput.EntitiesToCreate = Transform(dc.EntitiesToCreate);
             }
-            if (((MDAUnitTests.Services.Contracts.Test.Generated.CUDRootEntityRequestMessageGenerated)(dc)).EntitiesToUpdate != null)
+            if (dc.EntitiesToUpdate != null)
             {
-                ((MDAUnitTests.Entities.Test.BusinessTransactions.CUDRootEntityBusinessTransactionInputGenerated)(btInput)).EntitiesToUpdate = ((Fenlalio.CommonLibrary.Collections.CustomList<MDAUnitTests.Entities.Test.RootEntity>)(Transform(((MDAUnitTests.Services.Contracts.Test.Generated.CUDRootEntityRequestMessageGenerated)(dc)).EntitiesToUpdate)));
+                btInput.EntitiesToUpdate = Transform(dc.EntitiesToUpdate);
             }
             // Delete uses the request's Items directly.
-            if (((MDAUnitTests.Services.Contracts.Test.Generated.CUDRootEntityRequestMessageGenerated)(dc)).EntitiesToDelete != null)
+            if (dc.EntitiesToDelete != null)
             {
-                ((MDAUnitTests.Entities.Test.BusinessTransactions.CUDRootEntityBusinessTransactionInputGenerated)(btInput)).EntitiesToDelete = (((MDAUnitTests.Services.Contracts.Test.Generated.CUDRootEntityRequestMessageGenerated)(dc)).EntitiesToDelete != null ? ((MDAUnitTests.Services.Contracts.Test.Generated.CUDRootEntityRequestMessageGenerated)(dc)).EntitiesToDelete.Items : null);
+                btInput.EntitiesToDelete = (dc.EntitiesToDelete != null ? dc.EntitiesToDelete.Items : null);
             }
         }
         /// <summary>
@@ -499,12 +496,12 @@ namespace MDAUnitTests.Services.Implementation.Test
         /// </summary>
         public static void Fill(MDAUnitTests.Entities.Test.BusinessTransactions.NonPersistedAttributesEntityGetByIdBusinessTransactionInput btInput, MDAUnitTests.Services.Contracts.Test.NonPersistedAttributesEntityGetByIdRequestMessage dc)
         {
-            ((MDAUnitTests.Entities.Test.BusinessTransactions.NonPersistedAttributesEntityGetByIdBusinessTransactionInputGenerated)(btInput)).Id = ((MDAUnitTests.Services.Contracts.Test.Generated.NonPersistedAttributesEntityGetByIdRequestMessageGenerated)(dc)).Id;
+            btInput.Id = dc.Id;
             // The audit flag is copied only when it was supplied. Otherwise the input keeps its
             // default value.
-            if (((MDAUnitTests.Services.Contracts.Test.Generated.NonPersistedAttributesEntityGetByIdRequestMessageGenerated)(dc)).GetAuditFields != null)
+            if (dc.GetAuditFields != null)
             {
-                ((MDAUnitTests.Entities.Test.BusinessTransactions.NonPersistedAttributesEntityGetByIdBusinessTransactionInputGenerated)(btInput)).GetAuditFields = ((MDAUnitTests.Services.Contracts.Test.Generated.NonPersistedAttributesEntityGetByIdRequestMessageGenerated)(dc)).GetAuditFields;
+                btInput.GetAuditFields = dc.GetAuditFields;
             }
         }
     }
