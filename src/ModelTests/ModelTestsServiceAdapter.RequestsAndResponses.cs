@@ -163,13 +163,13 @@ namespace MDAUnitTests.Services.Implementation.ModelTests
 		/// </summary>
 		public static global::MDAUnitTests.Services.Contracts.ModelTests.SimpleGen2EntityIndexByTextInnerJoinQueryResponseMessage Transform(global::MDAUnitTests.Entities.ModelTests.BusinessTransactions.SimpleGen2EntityIndexByTextInnerJoinQueryBusinessTransactionOuput btOutput)
 		{
-			global::MDAUnitTests.Services.Contracts.ModelTests.SimpleGen2EntityIndexByTextInnerJoinQueryResponseMessage btOutput2 = null;
+			global::MDAUnitTests.Services.Contracts.ModelTests.SimpleGen2EntityIndexByTextInnerJoinQueryResponseMessage response = null;
 			if (btOutput != null)
 			{
-				btOutput2 = new global::MDAUnitTests.Services.Contracts.ModelTests.SimpleGen2EntityIndexByTextInnerJoinQueryResponseMessage();
-				Fill(btOutput2, btOutput);
+				response = new global::MDAUnitTests.Services.Contracts.ModelTests.SimpleGen2EntityIndexByTextInnerJoinQueryResponseMessage();
+				Fill(response, btOutput);
 			}
-			return btOutput2;
+			return response;
 		}
 
 		/// <summary>
@@ -187,13 +187,13 @@ namespace MDAUnitTests.Services.Implementation.ModelTests
 
 		public static global::MDAUnitTests.Services.Contracts.ModelTests.CUDIndexEntityResponseMessage Transform(global::MDAUnitTests.Entities.ModelTests.BusinessTransactions.CUDIndexEntityBusinessTransactionOuput btOutput)
 		{
-			global::MDAUnitTests.Services.Contracts.ModelTests.CUDIndexEntityResponseMessage btOutput2 = null;
+			global::MDAUnitTests.Services.Contracts.ModelTests.CUDIndexEntityResponseMessage response = null;
 			if (btOutput != null)
 			{
-				btOutput2 = new global::MDAUnitTests.Services.Contracts.ModelTests.CUDIndexEntityResponseMessage();
-				Fill(btOutput2, btOutput);
+				response = new global::MDAUnitTests.Services.Contracts.ModelTests.CUDIndexEntityResponseMessage();
+				Fill(response, btOutput);
 			}
-			return btOutput2;
+			return response;
 		}
 
 		/// <summary>
@@ -214,13 +214,13 @@ namespace MDAUnitTests.Services.Implementation.ModelTests
 
 		public static global::MDAUnitTests.Services.Contracts.ModelTests.InitSimpleGen2EntityTestsModelResponseMessage Transform(global::MDAUnitTests.Entities.ModelTests.BusinessTransactions.InitSimpleGen2EntityTestsModelBusinessTransactionOuput btOutput)
 		{
-			global::MDAUnitTests.Services.Contracts.ModelTests.InitSimpleGen2EntityTestsModelResponseMessage btOutput2 = null;
+			global::MDAUnitTests.Services.Contracts.ModelTests.InitSimpleGen2EntityTestsModelResponseMessage response = null;
 			if (btOutput != null)
 			{
-				btOutput2 = new global::MDAUnitTests.Services.Contracts.ModelTests.InitSimpleGen2EntityTestsModelResponseMessage();
-				Fill(btOutput2, btOutput);
+				response = new global::MDAUnitTests.Services.Contracts.ModelTests.InitSimpleGen2EntityTestsModelResponseMessage();
+				Fill(response, btOutput);
 			}
-			return btOutput2;
+			return response;
 		}
 
 		/// <summary>
@@ -251,13 +251,13 @@ namespace MDAUnitTests.Services.Implementation.ModelTests
 
 		public static global::MDAUnitTests.Services.Contracts.ModelTests.SimpleGen2EntityIndexCustomSelectResponseMessage Transform(global::MDAUnitTests.Entities.ModelTests.BusinessTransactions.SimpleGen2EntityIndexCustomSelectBusinessTransactionOuput btOutput)
 		{
-			global::MDAUnitTests.Services.Contracts.ModelTests.SimpleGen2EntityIndexCustomSelectResponseMessage btOutput2 = null;
+			global::MDAUnitTests.Services.Contracts.ModelTests.SimpleGen2EntityIndexCustomSelectResponseMessage response = null;
 			if (btOutput != null)
 			{
-				btOutput2 = new global::MDAUnitTests.Services.Contracts.ModelTests.SimpleGen2EntityIndexCustomSelectResponseMessage();
-				Fill(btOutput2, btOutput);
+				response = new global::MDAUnitTests.Services.Contracts.ModelTests.SimpleGen2EntityIndexCustomSelectResponseMessage();
+				Fill(response, btOutput);
 			}
-			return btOutput2;
+			return response;
 		}
 
 		public static void Fill(global::MDAUnitTests.Services.Contracts.ModelTests.SimpleGen2EntityIndexCustomSelectResponseMessage dc, global::MDAUnitTests.Entities.ModelTests.BusinessTransactions.SimpleGen2EntityIndexCustomSelectBusinessTransactionOuput btOutput)
@@ -270,13 +270,13 @@ namespace MDAUnitTests.Services.Implementation.ModelTests
 
 		public static global::MDAUnitTests.Services.Contracts.ModelTests.SimpleGen2EntityByTextAttGrp3ListResponseMessage Transform(global::MDAUnitTests.Entities.ModelTests.BusinessTransactions.SimpleGen2EntityByTextAttGrp3ListBusinessTransactionOuput btOutput)
 		{
-			global::MDAUnitTests.Services.Contracts.ModelTests.SimpleGen2EntityByTextAttGrp3ListResponseMessage btOutput2 = null;
+			global::MDAUnitTests.Services.Contracts.ModelTests.SimpleGen2EntityByTextAttGrp3ListResponseMessage response = null;
 			if (btOutput != null)
 			{
-				btOutput2 = new global::MDAUnitTests.Services.Contracts.ModelTests.SimpleGen2EntityByTextAttGrp3ListResponseMessage();
-				Fill(btOutput2, btOutput);
+				response = new global::MDAUnitTests.Services.Contracts.ModelTests.SimpleGen2EntityByTextAttGrp3ListResponseMessage();
+				Fill(response, btOutput);
 			}
-			return btOutput2;
+			return response;
 		}
 
 		/// <summary>
@@ -293,13 +293,13 @@ namespace MDAUnitTests.Services.Implementation.ModelTests
 
 		public static global::MDAUnitTests.Services.Contracts.ModelTests.SimpleGen2EntityAttGrp3BTMResponseMessage Transform(global::MDAUnitTests.Entities.ModelTests.BusinessTransactions.SimpleGen2EntityAttGrp3BTMBusinessTransactionOuput btOutput)
 		{
-			global::MDAUnitTests.Services.Contracts.ModelTests.SimpleGen2EntityAttGrp3BTMResponseMessage btOutput2 = null;
+			global::MDAUnitTests.Services.Contracts.ModelTests.SimpleGen2EntityAttGrp3BTMResponseMessage response = null;
 			if (btOutput != null)
 			{
-				btOutput2 = new global::MDAUnitTests.Services.Contracts.ModelTests.SimpleGen2EntityAttGrp3BTMResponseMessage();
-				Fill(btOutput2, btOutput);
+				response = new global::MDAUnitTests.Services.Contracts.ModelTests.SimpleGen2EntityAttGrp3BTMResponseMessage();
+				Fill(response, btOutput);
 			}
-			return btOutput2;
+			return response;
 		}
 
 		/// <summary>
@@ -314,13 +314,13 @@ namespace MDAUnitTests.Services.Implementation.ModelTests
 
 		public static global::MDAUnitTests.Services.Contracts.ModelTests.SimpleGen2EntityIndexByTextResponseMessage Transform(global::MDAUnitTests.Entities.ModelTests.BusinessTransactions.SimpleGen2EntityIndexByTextBusinessTransactionOuput btOutput)
 		{
-			global::MDAUnitTests.Services.Contracts.ModelTests.SimpleGen2EntityIndexByTextResponseMessage btOutput2 = null;
+			global::MDAUnitTests.Services.Contracts.ModelTests.SimpleGen2EntityIndexByTextResponseMessage response = null;
 			if (btOutput != null)
 			{
-				btOutput2 = new global::MDAUnitTests.Services.Contracts.ModelTests.SimpleGen2EntityIndexByTextResponseMessage();
-				Fill(btOutput2, btOutput);
+				response = new global::MDAUnitTests.Services.Contracts.ModelTests.SimpleGen2EntityIndexByTextResponseMessage();
+				Fill(response, btOutput);
 			}
-			return btOutput2;
+			return response;
 		}
 
 		public static void Fill(global::MDAUnitTests.Services.Contracts.ModelTests.SimpleGen2EntityIndexByTextResponseMessage dc, global::MDAUnitTests.Entities.ModelTests.BusinessTransactions.SimpleGen2EntityIndexByTextBusinessTransactionOuput btOutput)
@@ -333,13 +333,13 @@ namespace MDAUnitTests.Services.Implementation.ModelTests
 
 		public static global::MDAUnitTests.Services.Contracts.ModelTests.SimpleGen2EntityCustomUpdateResponseMessage Transform(global::MDAUnitTests.Entities.ModelTests.BusinessTransactions.SimpleGen2EntityCustomUpdateBusinessTransactionOuput btOutput)
 		{
-			global::MDAUnitTests.Services.Contracts.ModelTests.SimpleGen2EntityCustomUpdateResponseMessage btOutput2 = null;
+			global::MDAUnitTests.Services.Contracts.ModelTests.SimpleGen2EntityCustomUpdateResponseMessage response = null;
 			if (btOutput != null)
 			{
-				btOutput2 = new global::MDAUnitTests.Services.Contracts.ModelTests.SimpleGen2EntityCustomUpdateResponseMessage();
-				Fill(btOutput2, btOutput);
+				response = new global::MDAUnitTests.Services.Contracts.ModelTests.SimpleGen2EntityCustomUpdateResponseMessage();
+				Fill(response, btOutput);
 			}
-			return btOutput2;
+			return response;
 		}
 
 		public static void Fill(global::MDAUnitTests.Services.Contracts.ModelTests.SimpleGen2EntityCustomUpdateResponseMessage dc, global::MDAUnitTests.Entities.ModelTests.BusinessTransactions.SimpleGen2EntityCustomUpdateBusinessTransactionOuput btOutput)
@@ -352,13 +352,13 @@ namespace MDAUnitTests.Services.Implementation.ModelTests
 
 		public static global::MDAUnitTests.Services.Contracts.ModelTests.SimpleGen2EntityByTextAttGrp3ResponseMessage Transform(global::MDAUnitTests.Entities.ModelTests.BusinessTransactions.SimpleGen2EntityByTextAttGrp3BusinessTransactionOuput btOutput)
 		{
-			global::MDAUnitTests.Services.Contracts.ModelTests.SimpleGen2EntityByTextAttGrp3ResponseMessage btOutput2 = null;
+			global::MDAUnitTests.Services.Contracts.ModelTests.SimpleGen2EntityByTextAttGrp3ResponseMessage response = null;
 			if (btOutput != null)
 			{
-				btOutput2 = new global::MDAUnitTests.Services.Contracts.ModelTests.SimpleGen2EntityByTextAttGrp3ResponseMessage();
-				Fill(btOutput2, btOutput);
+				response = new global::MDAUnitTests.Services.Contracts.ModelTests.SimpleGen2EntityByTextAttGrp3ResponseMessage();
+				Fill(response, btOutput);
 			}
-			return btOutput2;
+			return response;
 		}
 
 		/// <summary>
@@ -375,13 +375,13 @@ namespace MDAUnitTests.Services.Implementation.ModelTests
 
 		public static global::MDAUnitTests.Services.Contracts.ModelTests.IndexEntityGetAllResponseMessage Transform(global::MDAUnitTests.Entities.ModelTests.BusinessTransactions.IndexEntityGetAllBusinessTransactionOuput btOutput)
 		{
-			global::MDAUnitTests.Services.Contracts.ModelTests.IndexEntityGetAllResponseMessage btOutput2 = null;
+			global::MDAUnitTests.Services.Contracts.ModelTests.IndexEntityGetAllResponseMessage response = null;
 			if (btOutput != null)
 			{
-				btOutput2 = new global::MDAUnitTests.Services.Contracts.ModelTests.IndexEntityGetAllResponseMessage();
-				Fill(btOutput2, btOutput);
+				response = new global::MDAUnitTests.Services.Contracts.ModelTests.IndexEntityGetAllResponseMessage();
+				Fill(response, btOutput);
 			}
-			return btOutput2;
+			return response;
 		}
 
 		public static void Fill(global::MDAUnitTests.Services.Contracts.ModelTests.IndexEntityGetAllResponseMessage dc, global::MDAUnitTests.Entities.ModelTests.BusinessTransactions.IndexEntityGetAllBusinessTransactionOuput btOutput)
@@ -394,13 +394,13 @@ namespace MDAUnitTests.Services.Implementation.ModelTests
 
 		public static global::MDAUnitTests.Services.Contracts.ModelTests.IndexEntityGetByIdResponseMessage Transform(global::MDAUnitTests.Entities.ModelTests.BusinessTransactions.IndexEntityGetByIdBusinessTransactionOuput btOutput)
 		{
-			global::MDAUnitTests.Services.Contracts.ModelTests.IndexEntityGetByIdResponseMessage btOutput2 = null;
+			global::MDAUnitTests.Services.Contracts.ModelTests.IndexEntityGetByIdResponseMessage response = null;
 			if (btOutput != null)
 			{
-				btOutput2 = new global::MDAUnitTests.Services.Contracts.ModelTests.IndexEntityGetByIdResponseMessage();
-				Fill(btOutput2, btOutput);
+				response = new global::MDAUnitTests.Services.Contracts.ModelTests.IndexEntityGetByIdResponseMessage();
+				Fill(response, btOutput);
 			}
-			return btOutput2;
+			return response;
 		}
 
 		public static void Fill(global::MDAUnitTests.Services.Contracts.ModelTests.IndexEntityGetByIdResponseMessage dc, global::MDAUnitTests.Entities.ModelTests.BusinessTransactions.IndexEntityGetByIdBusinessTransactionOuput btOutput)

@@ -16,50 +16,50 @@ namespace MDAUnitTests.Services.Implementation.Test
 		/// </summary>
 		public static RootEntity Transform(RootEntityDataContract dc)
 		{
-			RootEntity x = null;
+			RootEntity result = null;
 			if (dc != null)
 			{
-				x = new RootEntity();
-				x.InternalUID = dc.InternalUID;
+				result = new RootEntity();
+				result.InternalUID = dc.InternalUID;
 				// A positive Id marks the record as already stored, so it is treated as existing
 				// rather than new; an Id of zero or below leaves it marked as new.
 				if(dc.Id>0)
-					x.MarkOld();
-				x.SimpleAggregationId = dc.SimpleAggregationId;
+					result.MarkOld();
+				result.SimpleAggregationId = dc.SimpleAggregationId;
 				// The nullable id is copied only when it has a value, so the entity keeps its own
 				// default when the contract carries none.
 				if(dc.SimpleNullableAggregationId.HasValue){
-					x.SimpleNullableAggregationId = dc.SimpleNullableAggregationId;
+					result.SimpleNullableAggregationId = dc.SimpleNullableAggregationId;
 				}
 				if(dc.ListAggregationIds!=null){
-					x.ListAggregationIds = SOAAdapter.Transform(dc.ListAggregationIds);
+					result.ListAggregationIds = SOAAdapter.Transform(dc.ListAggregationIds);
 				}
 				if(dc.ListNullableAggregationIds!=null){
-					x.ListNullableAggregationIds = SOAAdapter.Transform(dc.ListNullableAggregationIds);
+					result.ListNullableAggregationIds = SOAAdapter.Transform(dc.ListNullableAggregationIds);
 				}
 				if (dc.SimpleComposition != null)
 				{
-					x.SimpleComposition = Transform(dc.SimpleComposition);
+					result.SimpleComposition = Transform(dc.SimpleComposition);
 				}
 				if (dc.SimpleNullableComposition != null)
 				{
-					x.SimpleNullableComposition = Transform(dc.SimpleNullableComposition);
+					result.SimpleNullableComposition = Transform(dc.SimpleNullableComposition);
 				}
 				if (dc.ListComposition != null)
 				{
-					x.ListComposition = Transform(dc.ListComposition);
+					result.ListComposition = Transform(dc.ListComposition);
 				}
 				if (dc.ListNullableComposition != null)
 				{
-					x.ListNullableComposition = Transform(dc.ListNullableComposition);
+					result.ListNullableComposition = Transform(dc.ListNullableComposition);
 				}
 				if(dc.Name != null){
-					x.Name = dc.Name;
+					result.Name = dc.Name;
 				}
-				x.Id = dc.Id;
+				result.Id = dc.Id;
 				if (dc.ChildEntity != null)
 				{
-					x.ChildEntity = Transform(dc.ChildEntity);
+					result.ChildEntity = Transform(dc.ChildEntity);
 				}
 				// An empty incoming list leaves ChildEntities unset rather than assigning an empty
 				// list, so a null and an empty list arrive the same way.
@@ -67,13 +67,13 @@ namespace MDAUnitTests.Services.Implementation.Test
 				{
 					// A fresh list is built so HasMoreEntities can be set before the items are
 					// added, keeping the paging flag alongside the copied children.
-					x.ChildEntities = new Fenlalio.CommonLibrary.Entities.EntityList<MDAUnitTests.Entities.Test.ITestEntity>();
-					x.ChildEntities.HasMoreEntities = dc.ChildEntities.HasMoreEntities;
-					x.ChildEntities.AddRange(Transform(dc.ChildEntities));
+					result.ChildEntities = new Fenlalio.CommonLibrary.Entities.EntityList<MDAUnitTests.Entities.Test.ITestEntity>();
+					result.ChildEntities.HasMoreEntities = dc.ChildEntities.HasMoreEntities;
+					result.ChildEntities.AddRange(Transform(dc.ChildEntities));
 				}
-				x.VersionNumber = dc.VersionNumber;
+				result.VersionNumber = dc.VersionNumber;
 			}
-			return x;
+			return result;
 		}		
 		/// <summary>
 		/// Converts a whole contract list by applying the single-item Transform to each element.
@@ -89,22 +89,22 @@ namespace MDAUnitTests.Services.Implementation.Test
 		/// </summary>
 		public static CloneCompositionEntity4DataContract Transform(CloneCompositionEntity4 ent)
 		{
-			CloneCompositionEntity4DataContract x = null;
+			CloneCompositionEntity4DataContract result = null;
 			if (ent != null)
 			{
-				x = new CloneCompositionEntity4DataContract();
-				x.InternalUID = ent.InternalUID;
+				result = new CloneCompositionEntity4DataContract();
+				result.InternalUID = ent.InternalUID;
 				// Audit fields are copied only when building a data contract; the reverse
 				// Transform methods never read them back into the entity.
-				SOAAdapter.SetAuditFieldsInDataContract(ent, x);
-			x.Name = ent.Name;
+				SOAAdapter.SetAuditFieldsInDataContract(ent, result);
+			result.Name = ent.Name;
 				if (ent.Comp != null)
 				{
-					x.Comp = Transform(ent.Comp);
+					result.Comp = Transform(ent.Comp);
 				}
-				x.Id = ent.Id;
+				result.Id = ent.Id;
 			}
-			return x;
+			return result;
 		}		
 	
 		public static CustomListDataContract<CloneCompositionEntity4DataContract> Transform(CustomList<CloneCompositionEntity4> ents)
@@ -118,24 +118,24 @@ namespace MDAUnitTests.Services.Implementation.Test
 		/// </summary>
 		public static CloneCompositionEntity4 Transform(CloneCompositionEntity4DataContract dc)
 		{
-			CloneCompositionEntity4 x = null;
+			CloneCompositionEntity4 result = null;
 			if (dc != null)
 			{
-				x = new CloneCompositionEntity4();
-				x.InternalUID = dc.InternalUID;
+				result = new CloneCompositionEntity4();
+				result.InternalUID = dc.InternalUID;
 				if(dc.Id>0)
-					x.MarkOld();
-				x.Name = dc.Name;
+					result.MarkOld();
+				result.Name = dc.Name;
 				if (dc.Comp != null)
 				{
-					x.Comp = Transform(dc.Comp);
+					result.Comp = Transform(dc.Comp);
 				}
-				x.Id = dc.Id;
+				result.Id = dc.Id;
 				// VersionNumber is copied only toward the entity; the entity-to-contract methods
 				// shown here never set it on the data contract.
-				x.VersionNumber = dc.VersionNumber;
+				result.VersionNumber = dc.VersionNumber;
 			}
-			return x;
+			return result;
 		}		
 	
 		public static Fenlalio.CommonLibrary.Entities.EntityList<CloneCompositionEntity4> Transform(CustomListDataContract<CloneCompositionEntity4DataContract> dcs)
@@ -145,25 +145,25 @@ namespace MDAUnitTests.Services.Implementation.Test
 		
 		public static ElementsFullSampleCheckBoxMatrixEntityDataContract Transform(ElementsFullSampleCheckBoxMatrixEntity ent)
 		{
-			ElementsFullSampleCheckBoxMatrixEntityDataContract x = null;
+			ElementsFullSampleCheckBoxMatrixEntityDataContract result = null;
 			if (ent != null)
 			{
-				x = new ElementsFullSampleCheckBoxMatrixEntityDataContract();
-				x.InternalUID = ent.InternalUID;
-				SOAAdapter.SetAuditFieldsInDataContract(ent, x);
-			x.Content = ent.Content;
+				result = new ElementsFullSampleCheckBoxMatrixEntityDataContract();
+				result.InternalUID = ent.InternalUID;
+				SOAAdapter.SetAuditFieldsInDataContract(ent, result);
+			result.Content = ent.Content;
 				// The list is only sent when it holds items; a null or empty Answer leaves
-				// x.Answer null on the wire.
+				// result.Answer null on the wire.
 				if (ent.Answer != null && ent.Answer.Count > 0)
 				{
-					x.Answer = new CustomListDataContract<string>();
-					x.Answer.Items = new CustomList<string>();
-					x.Answer.HasMoreEntities = ent.Answer.HasMoreEntities;
-					x.Answer.Items.AddRange(ent.Answer);
+					result.Answer = new CustomListDataContract<string>();
+					result.Answer.Items = new CustomList<string>();
+					result.Answer.HasMoreEntities = ent.Answer.HasMoreEntities;
+					result.Answer.Items.AddRange(ent.Answer);
 				}
-				x.Id = ent.Id;
+				result.Id = ent.Id;
 			}
-			return x;
+			return result;
 		}		
 	
 		public static CustomListDataContract<ElementsFullSampleCheckBoxMatrixEntityDataContract> Transform(CustomList<ElementsFullSampleCheckBoxMatrixEntity> ents)
@@ -174,26 +174,26 @@ namespace MDAUnitTests.Services.Implementation.Test
 		
 		public static ElementsFullSampleCheckBoxMatrixEntity Transform(ElementsFullSampleCheckBoxMatrixEntityDataContract dc)
 		{
-			ElementsFullSampleCheckBoxMatrixEntity x = null;
+			ElementsFullSampleCheckBoxMatrixEntity result = null;
 			if (dc != null)
 			{
-				x = new ElementsFullSampleCheckBoxMatrixEntity();
-				x.InternalUID = dc.InternalUID;
+				result = new ElementsFullSampleCheckBoxMatrixEntity();
+				result.InternalUID = dc.InternalUID;
 				if(dc.Id>0)
-					x.MarkOld();
-				x.Content = dc.Content;
+					result.MarkOld();
+				result.Content = dc.Content;
 				// Unlike the outgoing direction, an empty incoming list still produces an empty
 				// Answer list here, so an empty list survives only this direction.
 				if (dc.Answer != null)
 				{
-					x.Answer = new CustomList<string>();
-					x.Answer.HasMoreEntities = dc.Answer.HasMoreEntities;
-					x.Answer.AddRange(dc.Answer.Items);
+					result.Answer = new CustomList<string>();
+					result.Answer.HasMoreEntities = dc.Answer.HasMoreEntities;
+					result.Answer.AddRange(dc.Answer.Items);
 				}
-				x.Id = dc.Id;
-				x.VersionNumber = dc.VersionNumber;
+				result.Id = dc.Id;
+				result.VersionNumber = dc.VersionNumber;
 			}
-			return x;
+			return result;
 		}		
 	
 		public static Fenlalio.CommonLibrary.Entities.EntityList<ElementsFullSampleCheckBoxMatrixEntity> Transform(CustomListDataContract<ElementsFullSampleCheckBoxMatrixEntityDataContract> dcs)
@@ -203,16 +203,16 @@ namespace MDAUnitTests.Services.Implementation.Test
 		
 		public static AggregationEntityDataContract Transform(AggregationEntity ent)
 		{
-			AggregationEntityDataContract x = null;
+			AggregationEntityDataContract result = null;
 			if (ent != null)
 			{
-				x = new AggregationEntityDataContract();
-				x.InternalUID = ent.InternalUID;
-				SOAAdapter.SetAuditFieldsInDataContract(ent, x);
-			x.Name = ent.Name;
-				x.Id = ent.Id;
+				result = new AggregationEntityDataContract();
+				result.InternalUID = ent.InternalUID;
+				SOAAdapter.SetAuditFieldsInDataContract(ent, result);
+			result.Name = ent.Name;
+				result.Id = ent.Id;
 			}
-			return x;
+			return result;
 		}		
 	
 		public static CustomListDataContract<AggregationEntityDataContract> Transform(CustomList<AggregationEntity> ents)
@@ -223,18 +223,18 @@ namespace MDAUnitTests.Services.Implementation.Test
 		
 		public static AggregationEntity Transform(AggregationEntityDataContract dc)
 		{
-			AggregationEntity x = null;
+			AggregationEntity result = null;
 			if (dc != null)
 			{
-				x = new AggregationEntity();
-				x.InternalUID = dc.InternalUID;
+				result = new AggregationEntity();
+				result.InternalUID = dc.InternalUID;
 				if(dc.Id>0)
-					x.MarkOld();
-				x.Name = dc.Name;
-				x.Id = dc.Id;
-				x.VersionNumber = dc.VersionNumber;
+					result.MarkOld();
+				result.Name = dc.Name;
+				result.Id = dc.Id;
+				result.VersionNumber = dc.VersionNumber;
 			}
-			return x;
+			return result;
 		}		
 	
 		public static Fenlalio.CommonLibrary.Entities.EntityList<AggregationEntity> Transform(CustomListDataContract<AggregationEntityDataContract> dcs)
@@ -248,29 +248,29 @@ namespace MDAUnitTests.Services.Implementation.Test
 		/// </summary>
 		public static DummyRecursiveObjectDataContract Transform(DummyRecursiveObject ent)
 		{
-			DummyRecursiveObjectDataContract x = null;
+			DummyRecursiveObjectDataContract result = null;
 			if (ent != null)
 			{
-				x = new DummyRecursiveObjectDataContract();
-				x.InternalUID = ent.InternalUID;
-				SOAAdapter.SetAuditFieldsInDataContract(ent, x);
-			x.Name = ent.Name;
-				x.Label = ent.Label;
+				result = new DummyRecursiveObjectDataContract();
+				result.InternalUID = ent.InternalUID;
+				SOAAdapter.SetAuditFieldsInDataContract(ent, result);
+			result.Name = ent.Name;
+				result.Label = ent.Label;
 				if (ent.Children != null)
 				{
-					x.Children = Transform(ent.Children);
+					result.Children = Transform(ent.Children);
 				}
-				x.Id = ent.Id;
+				result.Id = ent.Id;
 				// DummyRecursiveObjectChildrenId is tested against null while DummyRecursiveListId
 				// uses HasValue; either way an absent value leaves the target at its default.
 				if(ent.DummyRecursiveObjectChildrenId!=null){
-					x.DummyRecursiveObjectChildrenId = ent.DummyRecursiveObjectChildrenId;
+					result.DummyRecursiveObjectChildrenId = ent.DummyRecursiveObjectChildrenId;
 				}
 				if(ent.DummyRecursiveListId.HasValue){
-					x.DummyRecursiveListId = ent.DummyRecursiveListId;
+					result.DummyRecursiveListId = ent.DummyRecursiveListId;
 				}
 			}
-			return x;
+			return result;
 		}		
 	
 		public static CustomListDataContract<DummyRecursiveObjectDataContract> Transform(CustomList<DummyRecursiveObject> ents)
@@ -285,29 +285,29 @@ namespace MDAUnitTests.Services.Implementation.Test
 		/// </summary>
 		public static DummyRecursiveObject Transform(DummyRecursiveObjectDataContract dc)
 		{
-			DummyRecursiveObject x = null;
+			DummyRecursiveObject result = null;
 			if (dc != null)
 			{
-				x = new DummyRecursiveObject();
-				x.InternalUID = dc.InternalUID;
+				result = new DummyRecursiveObject();
+				result.InternalUID = dc.InternalUID;
 				if(dc.Id>0)
-					x.MarkOld();
-				x.Name = dc.Name;
-				x.Label = dc.Label;
+					result.MarkOld();
+				result.Name = dc.Name;
+				result.Label = dc.Label;
 				if (dc.Children != null)
 				{
-					x.Children = Transform(dc.Children);
+					result.Children = Transform(dc.Children);
 				}
-				x.Id = dc.Id;
+				result.Id = dc.Id;
 				if(dc.DummyRecursiveObjectChildrenId!=null){
-					x.DummyRecursiveObjectChildrenId = dc.DummyRecursiveObjectChildrenId;
+					result.DummyRecursiveObjectChildrenId = dc.DummyRecursiveObjectChildrenId;
 				}
 				if(dc.DummyRecursiveListId.HasValue){
-					x.DummyRecursiveListId = dc.DummyRecursiveListId;
+					result.DummyRecursiveListId = dc.DummyRecursiveListId;
 				}
-				x.VersionNumber = dc.VersionNumber;
+				result.VersionNumber = dc.VersionNumber;
 			}
-			return x;
+			return result;
 		}		
 	
 		public static Fenlalio.CommonLibrary.Entities.EntityList<DummyRecursiveObject> Transform(CustomListDataContract<DummyRecursiveObjectDataContract> dcs)
@@ -317,16 +317,16 @@ namespace MDAUnitTests.Services.Implementation.Test
 		
 		public static PrefixSegmentationDataContract Transform(PrefixSegmentation ent)
 		{
-			PrefixSegmentationDataContract x = null;
+			PrefixSegmentationDataContract result = null;
 			if (ent != null)
 			{
-				x = new PrefixSegmentationDataContract();
-				x.InternalUID = ent.InternalUID;
-				SOAAdapter.SetAuditFieldsInDataContract(ent, x);
-			x.TestAttribute = ent.TestAttribute;
-				x.Id = ent.Id;
+				result = new PrefixSegmentationDataContract();
+				result.InternalUID = ent.InternalUID;
+				SOAAdapter.SetAuditFieldsInDataContract(ent, result);
+			result.TestAttribute = ent.TestAttribute;
+				result.Id = ent.Id;
 			}
-			return x;
+			return result;
 		}		
 	}
 }

@@ -27,181 +27,181 @@ namespace MDAUnitTests.Services.Implementation.Test
 		{
 			// Returns null when the contract is null, so callers and nested Transform calls must
 			// handle a null result.
-			AllAttributesEntity _val=null;
+			AllAttributesEntity result=null;
 			if(dc != null)
 			{
-				_val=new AllAttributesEntity();
-				_val.InternalUID=dc.InternalUID;
+				result=new AllAttributesEntity();
+				result.InternalUID=dc.InternalUID;
 				// A positive Id means the record already exists in storage; MarkOld flags it so it
 				// is not treated as new. Id 0 or below leaves the entity in its new state, e.g. Id
 				// 0 creates, Id 17 updates.
 				if(dc.Id>0)
 				{
-				_val.MarkOld();
+				result.MarkOld();
 				}
 				// Optional values are copied only when present, so a null in the contract leaves
 				// the entity's own default in place instead of overwriting it.
 				if(dc.NullableBoolean!=null)
 				{
-				_val.NullableBoolean=dc.NullableBoolean;
+				result.NullableBoolean=dc.NullableBoolean;
 				}
 				if(dc.Text!=null)
 				{
-				_val.Text=dc.Text;
+				result.Text=dc.Text;
 				}
 				if(dc.Password!=null)
 				{
-				_val.Password=dc.Password;
+				result.Password=dc.Password;
 				}
 				if(dc.PhoneNumber!=null)
 				{
-				_val.PhoneNumber=dc.PhoneNumber;
+				result.PhoneNumber=dc.PhoneNumber;
 				}
 				if(dc.Short!=null)
 				{
-				_val.Short=dc.Short;
+				result.Short=dc.Short;
 				}
 				if(dc.Integer!=null)
 				{
-				_val.Integer=dc.Integer;
+				result.Integer=dc.Integer;
 				}
 				if(dc.Long!=null)
 				{
-				_val.Long=dc.Long;
+				result.Long=dc.Long;
 				}
 				if(dc.Float!=null)
 				{
-				_val.Float=dc.Float;
+				result.Float=dc.Float;
 				}
 				if(dc.Double!=null)
 				{
-				_val.Double=dc.Double;
+				result.Double=dc.Double;
 				}
 				if(dc.DecimalValue!=null)
 				{
-				_val.DecimalValue=dc.DecimalValue;
+				result.DecimalValue=dc.DecimalValue;
 				}
 				if(dc.CurrencyValue!=null)
 				{
-				_val.CurrencyValue=dc.CurrencyValue;
+				result.CurrencyValue=dc.CurrencyValue;
 				}
 				if(dc.Binary!=null)
 				{
-				_val.Binary=dc.Binary;
+				result.Binary=dc.Binary;
 				}
 				if(dc.Boolean!=null)
 				{
-				_val.Boolean=dc.Boolean;
+				result.Boolean=dc.Boolean;
 				}
 				// Enum, Composition and MultipleComposition go through nested Transform overloads,
 				// which recurse into the same null-tolerant mapping for child contracts.
 				if(dc.Enum!=null)
 				{
-				_val.Enum=Transform(dc.Enum);
+				result.Enum=Transform(dc.Enum);
 				}
 				if(dc.Date!=null)
 				{
-				_val.Date=dc.Date;
+				result.Date=dc.Date;
 				}
 				if(dc.AggregationId!=null)
 				{
-				_val.AggregationId=dc.AggregationId;
+				result.AggregationId=dc.AggregationId;
 				}
 				// Id lists are converted by SOAAdapter rather than assigned, because the contract
 				// and entity use different collection types.
 				if(dc.MultipleAggregationIds!=null)
 				{
-				_val.MultipleAggregationIds=SOAAdapter.Transform(dc.MultipleAggregationIds);
+				result.MultipleAggregationIds=SOAAdapter.Transform(dc.MultipleAggregationIds);
 				}
 				if(dc.AddRemoveAggregationIds!=null)
 				{
-				_val.AddRemoveAggregationIds=SOAAdapter.Transform(dc.AddRemoveAggregationIds);
+				result.AddRemoveAggregationIds=SOAAdapter.Transform(dc.AddRemoveAggregationIds);
 				}
 				if(dc.Composition!=null)
 				{
-				_val.Composition=Transform(dc.Composition);
+				result.Composition=Transform(dc.Composition);
 				}
 				if(dc.MultipleComposition!=null)
 				{
-				_val.MultipleComposition=Transform(dc.MultipleComposition);
+				result.MultipleComposition=Transform(dc.MultipleComposition);
 				}
 				// Id is copied unconditionally, after MarkOld, so a zero or negative Id still
 				// reaches the entity even though it did not mark it as stored.
-				_val.Id=dc.Id;
+				result.Id=dc.Id;
 				if(dc.CommercialTermCode!=null)
 				{
-				_val.CommercialTermCode=dc.CommercialTermCode;
+				result.CommercialTermCode=dc.CommercialTermCode;
 				}
 				if(dc.CommercialTermVersion!=null)
 				{
-				_val.CommercialTermVersion=dc.CommercialTermVersion;
+				result.CommercialTermVersion=dc.CommercialTermVersion;
 				}
 				if(dc.CommercialTermNorm!=null)
 				{
-				_val.CommercialTermNorm=dc.CommercialTermNorm;
+				result.CommercialTermNorm=dc.CommercialTermNorm;
 				}
 				if(dc.CountryCode!=null)
 				{
-				_val.CountryCode=dc.CountryCode;
+				result.CountryCode=dc.CountryCode;
 				}
 				if(dc.CountryVersion!=null)
 				{
-				_val.CountryVersion=dc.CountryVersion;
+				result.CountryVersion=dc.CountryVersion;
 				}
 				if(dc.CountryNorm!=null)
 				{
-				_val.CountryNorm=dc.CountryNorm;
+				result.CountryNorm=dc.CountryNorm;
 				}
 				if(dc.CountryDivisionCode!=null)
 				{
-				_val.CountryDivisionCode=dc.CountryDivisionCode;
+				result.CountryDivisionCode=dc.CountryDivisionCode;
 				}
 				if(dc.CountryDivisionVersion!=null)
 				{
-				_val.CountryDivisionVersion=dc.CountryDivisionVersion;
+				result.CountryDivisionVersion=dc.CountryDivisionVersion;
 				}
 				if(dc.CountryDivisionNorm!=null)
 				{
-				_val.CountryDivisionNorm=dc.CountryDivisionNorm;
+				result.CountryDivisionNorm=dc.CountryDivisionNorm;
 				}
 				if(dc.CountrySubDivisionCode!=null)
 				{
-				_val.CountrySubDivisionCode=dc.CountrySubDivisionCode;
+				result.CountrySubDivisionCode=dc.CountrySubDivisionCode;
 				}
 				if(dc.CountrySubDivisionVersion!=null)
 				{
-				_val.CountrySubDivisionVersion=dc.CountrySubDivisionVersion;
+				result.CountrySubDivisionVersion=dc.CountrySubDivisionVersion;
 				}
 				if(dc.CountrySubDivisionNorm!=null)
 				{
-				_val.CountrySubDivisionNorm=dc.CountrySubDivisionNorm;
+				result.CountrySubDivisionNorm=dc.CountrySubDivisionNorm;
 				}
 				if(dc.CurrencyCode!=null)
 				{
-				_val.CurrencyCode=dc.CurrencyCode;
+				result.CurrencyCode=dc.CurrencyCode;
 				}
 				if(dc.LanguageCode!=null)
 				{
-				_val.LanguageCode=dc.LanguageCode;
+				result.LanguageCode=dc.LanguageCode;
 				}
 				if(dc.LanguageVersion!=null)
 				{
-				_val.LanguageVersion=dc.LanguageVersion;
+				result.LanguageVersion=dc.LanguageVersion;
 				}
 				if(dc.LanguageNorm!=null)
 				{
-				_val.LanguageNorm=dc.LanguageNorm;
+				result.LanguageNorm=dc.LanguageNorm;
 				}
 				if(dc.TimeZoneCode!=null)
 				{
-				_val.TimeZoneCode=dc.TimeZoneCode;
+				result.TimeZoneCode=dc.TimeZoneCode;
 				}
 				if(dc.CultureCode!=null)
 				{
-				_val.CultureCode=dc.CultureCode;
+				result.CultureCode=dc.CultureCode;
 				}
 			}
-			return _val;
+			return result;
 		}
 
 
@@ -220,26 +220,26 @@ namespace MDAUnitTests.Services.Implementation.Test
 		/// </summary>
 		public static DummyEmailCreateDataContract TransformToCreateAttributeGroup(DummyEmail ent)
 		{
-			DummyEmailCreateDataContract _val=null;
+			DummyEmailCreateDataContract result=null;
 			if(ent != null)
 			{
-				_val=new DummyEmailCreateDataContract();
-				_val.InternalUID=ent.InternalUID;
+				result=new DummyEmailCreateDataContract();
+				result.InternalUID=ent.InternalUID;
 				// Audit fields come from the entity, so the contract reports who created and
 				// changed the record.
-				SOAAdapter.SetAuditFieldsInDataContract(ent,_val);
-				_val.EmailAddress=ent.EmailAddress;
+				SOAAdapter.SetAuditFieldsInDataContract(ent,result);
+				result.EmailAddress=ent.EmailAddress;
 				// EmailType is transformed even when it may be null; the nested Transform returns
 				// null for a null input in this class.
-				_val.EmailType=Transform(ent.EmailType);
-				_val.Id=ent.Id;
+				result.EmailType=Transform(ent.EmailType);
+				result.Id=ent.Id;
 				// OwnerId is optional; without a value the contract keeps its default.
 				if(ent.OwnerId != null)
 				{
-				_val.OwnerId=ent.OwnerId;
+				result.OwnerId=ent.OwnerId;
 				}
 			}
-			return _val;
+			return result;
 		}
 
 		public static CustomListDataContract<DummyEmailCreateDataContract> TransformToCreateAttributeGroup(CustomList<DummyEmail> ents)
@@ -249,24 +249,24 @@ namespace MDAUnitTests.Services.Implementation.Test
 
 		public static DummyEmail Transform(DummyEmailCreateDataContract dc)
 		{
-			DummyEmail _val=null;
+			DummyEmail result=null;
 			if(dc != null)
 			{
-				_val=new DummyEmail();
-				_val.InternalUID=dc.InternalUID;
+				result=new DummyEmail();
+				result.InternalUID=dc.InternalUID;
 				if(dc.Id>0)
 				{
-				_val.MarkOld();
+				result.MarkOld();
 				}
-				_val.EmailAddress=dc.EmailAddress;
-				_val.EmailType=Transform(dc.EmailType);
-				_val.Id=dc.Id;
+				result.EmailAddress=dc.EmailAddress;
+				result.EmailType=Transform(dc.EmailType);
+				result.Id=dc.Id;
 				if(dc.OwnerId!=null)
 				{
-				_val.OwnerId=dc.OwnerId;
+				result.OwnerId=dc.OwnerId;
 				}
 			}
-			return _val;
+			return result;
 		}
 
 
@@ -281,27 +281,27 @@ namespace MDAUnitTests.Services.Implementation.Test
 		/// </summary>
 		public static RootEntityWithSingleCompositionCreateDataContract TransformToCreateAttributeGroup(RootEntityWithSingleComposition ent)
 		{
-			RootEntityWithSingleCompositionCreateDataContract _val=null;
+			RootEntityWithSingleCompositionCreateDataContract result=null;
 			if(ent != null)
 			{
-				_val=new RootEntityWithSingleCompositionCreateDataContract();
-				_val.InternalUID=ent.InternalUID;
-				SOAAdapter.SetAuditFieldsInDataContract(ent,_val);
+				result=new RootEntityWithSingleCompositionCreateDataContract();
+				result.InternalUID=ent.InternalUID;
+				SOAAdapter.SetAuditFieldsInDataContract(ent,result);
 				if(ent.SimpleComposition != null)
 				{
-				_val.SimpleComposition=Transform(ent.SimpleComposition);
+				result.SimpleComposition=Transform(ent.SimpleComposition);
 				}
 				if(ent.ListComposition != null)
 				{
-				_val.ListComposition=Transform(ent.ListComposition);
+				result.ListComposition=Transform(ent.ListComposition);
 				}
 				if(ent.Name != null)
 				{
-				_val.Name=ent.Name;
+				result.Name=ent.Name;
 				}
-				_val.Id=ent.Id;
+				result.Id=ent.Id;
 			}
-			return _val;
+			return result;
 		}
 
 		public static CustomListDataContract<RootEntityWithSingleCompositionCreateDataContract> TransformToCreateAttributeGroup(CustomList<RootEntityWithSingleComposition> ents)
@@ -314,30 +314,30 @@ namespace MDAUnitTests.Services.Implementation.Test
 		/// </summary>
 		public static RootEntityWithSingleComposition Transform(RootEntityWithSingleCompositionCreateDataContract dc)
 		{
-			RootEntityWithSingleComposition _val=null;
+			RootEntityWithSingleComposition result=null;
 			if(dc != null)
 			{
-				_val=new RootEntityWithSingleComposition();
-				_val.InternalUID=dc.InternalUID;
+				result=new RootEntityWithSingleComposition();
+				result.InternalUID=dc.InternalUID;
 				if(dc.Id>0)
 				{
-				_val.MarkOld();
+				result.MarkOld();
 				}
 				if(dc.SimpleComposition!=null)
 				{
-				_val.SimpleComposition=Transform(dc.SimpleComposition);
+				result.SimpleComposition=Transform(dc.SimpleComposition);
 				}
 				if(dc.ListComposition!=null)
 				{
-				_val.ListComposition=Transform(dc.ListComposition);
+				result.ListComposition=Transform(dc.ListComposition);
 				}
 				if(dc.Name!=null)
 				{
-				_val.Name=dc.Name;
+				result.Name=dc.Name;
 				}
-				_val.Id=dc.Id;
+				result.Id=dc.Id;
 			}
-			return _val;
+			return result;
 		}
 
 
@@ -352,24 +352,24 @@ namespace MDAUnitTests.Services.Implementation.Test
 		/// </summary>
 		public static InTableSegmentationUpdateDataContract TransformToUpdateAttributeGroup(InTableSegmentation ent)
 		{
-			InTableSegmentationUpdateDataContract _val=null;
+			InTableSegmentationUpdateDataContract result=null;
 			if(ent != null)
 			{
-				_val=new InTableSegmentationUpdateDataContract();
-				_val.InternalUID=ent.InternalUID;
-				SOAAdapter.SetAuditFieldsInDataContract(ent,_val);
-				_val.JoinAttribute=ent.JoinAttribute;
-				_val.Id=ent.Id;
-				_val.RequiredAttribute=ent.RequiredAttribute;
+				result=new InTableSegmentationUpdateDataContract();
+				result.InternalUID=ent.InternalUID;
+				SOAAdapter.SetAuditFieldsInDataContract(ent,result);
+				result.JoinAttribute=ent.JoinAttribute;
+				result.Id=ent.Id;
+				result.RequiredAttribute=ent.RequiredAttribute;
 				// NullableAttribute is the only optional field here; RequiredAttribute and
 				// JoinAttribute are always copied, even when empty.
 				if(ent.NullableAttribute != null)
 				{
-				_val.NullableAttribute=ent.NullableAttribute;
+				result.NullableAttribute=ent.NullableAttribute;
 				}
-				_val.VersionNumber=ent.VersionNumber;
+				result.VersionNumber=ent.VersionNumber;
 			}
-			return _val;
+			return result;
 		}
 
 	}

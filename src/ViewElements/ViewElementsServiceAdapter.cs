@@ -30,15 +30,15 @@ namespace MDAUnitTests.Services.Implementation.ViewElements
 		/// </summary>
 		public static InitDecimalNumbersTestsModelBusinessTransactionInput Transform(InitDecimalNumbersTestsModelRequestMessage dc)
 		{
-			InitDecimalNumbersTestsModelBusinessTransactionInput bc = null;
+			InitDecimalNumbersTestsModelBusinessTransactionInput btInput = null;
 			if (dc != null)
 			{
-				bc = new InitDecimalNumbersTestsModelBusinessTransactionInput();
+				btInput = new InitDecimalNumbersTestsModelBusinessTransactionInput();
 				// The call is qualified with the class name; overload resolution on the argument
 				// types selects the matching Fill.
-				ViewElementsServiceAdapter.Fill(bc, dc);
+				ViewElementsServiceAdapter.Fill(btInput, dc);
 			}
-			return bc;
+			return btInput;
 		}
         
 		/// <summary>
@@ -60,13 +60,13 @@ namespace MDAUnitTests.Services.Implementation.ViewElements
 		/// </summary>
 		public static InitDataSheetWidgetTestsModelBusinessTransactionInput Transform(InitDataSheetWidgetTestsModelRequestMessage dc)
 		{
-			InitDataSheetWidgetTestsModelBusinessTransactionInput bc = null;
+			InitDataSheetWidgetTestsModelBusinessTransactionInput btInput = null;
 			if (dc != null)
 			{
-				bc = new InitDataSheetWidgetTestsModelBusinessTransactionInput();
-				ViewElementsServiceAdapter.Fill(bc, dc);
+				btInput = new InitDataSheetWidgetTestsModelBusinessTransactionInput();
+				ViewElementsServiceAdapter.Fill(btInput, dc);
 			}
-			return bc;
+			return btInput;
 		}
         
 		/// <summary>
@@ -83,13 +83,13 @@ namespace MDAUnitTests.Services.Implementation.ViewElements
 
 		public static InitFlatTreeInfiniteScrollTestsModelBusinessTransactionInput Transform(InitFlatTreeInfiniteScrollTestsModelRequestMessage dc)
 		{
-			InitFlatTreeInfiniteScrollTestsModelBusinessTransactionInput bc = null;
+			InitFlatTreeInfiniteScrollTestsModelBusinessTransactionInput btInput = null;
 			if (dc != null)
 			{
-				bc = new InitFlatTreeInfiniteScrollTestsModelBusinessTransactionInput();
-				ViewElementsServiceAdapter.Fill(bc, dc);
+				btInput = new InitFlatTreeInfiniteScrollTestsModelBusinessTransactionInput();
+				ViewElementsServiceAdapter.Fill(btInput, dc);
 			}
-			return bc;
+			return btInput;
 		}
         
 		/// <summary>
@@ -105,13 +105,13 @@ namespace MDAUnitTests.Services.Implementation.ViewElements
 
 		public static InitViewElementsPerformanceTestsModelBusinessTransactionInput Transform(InitViewElementsPerformanceTestsModelRequestMessage dc)
 		{
-			InitViewElementsPerformanceTestsModelBusinessTransactionInput bc = null;
+			InitViewElementsPerformanceTestsModelBusinessTransactionInput btInput = null;
 			if (dc != null)
 			{
-				bc = new InitViewElementsPerformanceTestsModelBusinessTransactionInput();
-				ViewElementsServiceAdapter.Fill(bc, dc);
+				btInput = new InitViewElementsPerformanceTestsModelBusinessTransactionInput();
+				ViewElementsServiceAdapter.Fill(btInput, dc);
 			}
-			return bc;
+			return btInput;
 		}
         
 		/// <summary>
@@ -127,13 +127,13 @@ namespace MDAUnitTests.Services.Implementation.ViewElements
 
 		public static InitMvcViewCurrencyBoxTestsModelBusinessTransactionInput Transform(InitMvcViewCurrencyBoxTestsModelRequestMessage dc)
 		{
-			InitMvcViewCurrencyBoxTestsModelBusinessTransactionInput bc = null;
+			InitMvcViewCurrencyBoxTestsModelBusinessTransactionInput btInput = null;
 			if (dc != null)
 			{
-				bc = new InitMvcViewCurrencyBoxTestsModelBusinessTransactionInput();
-				ViewElementsServiceAdapter.Fill(bc, dc);
+				btInput = new InitMvcViewCurrencyBoxTestsModelBusinessTransactionInput();
+				ViewElementsServiceAdapter.Fill(btInput, dc);
 			}
-			return bc;
+			return btInput;
 		}
         
 		/// <summary>
@@ -149,13 +149,13 @@ namespace MDAUnitTests.Services.Implementation.ViewElements
 
 		public static InitHomePageModelBusinessTransactionInput Transform(InitHomePageModelRequestMessage dc)
 		{
-			InitHomePageModelBusinessTransactionInput bc = null;
+			InitHomePageModelBusinessTransactionInput btInput = null;
 			if (dc != null)
 			{
-				bc = new InitHomePageModelBusinessTransactionInput();
-				ViewElementsServiceAdapter.Fill(bc, dc);
+				btInput = new InitHomePageModelBusinessTransactionInput();
+				ViewElementsServiceAdapter.Fill(btInput, dc);
 			}
-			return bc;
+			return btInput;
 		}
         
 		/// <summary>
@@ -171,13 +171,13 @@ namespace MDAUnitTests.Services.Implementation.ViewElements
 
 		public static InitDateTimeBoxTestsModelBusinessTransactionInput Transform(InitDateTimeBoxTestsModelRequestMessage dc)
 		{
-			InitDateTimeBoxTestsModelBusinessTransactionInput bc = null;
+			InitDateTimeBoxTestsModelBusinessTransactionInput btInput = null;
 			if (dc != null)
 			{
-				bc = new InitDateTimeBoxTestsModelBusinessTransactionInput();
-				ViewElementsServiceAdapter.Fill(bc, dc);
+				btInput = new InitDateTimeBoxTestsModelBusinessTransactionInput();
+				ViewElementsServiceAdapter.Fill(btInput, dc);
 			}
-			return bc;
+			return btInput;
 		}
         
 		/// <summary>
@@ -193,13 +193,13 @@ namespace MDAUnitTests.Services.Implementation.ViewElements
 
 		public static InitMVCViewWallTestsModelBusinessTransactionInput Transform(InitMVCViewWallTestsModelRequestMessage dc)
 		{
-			InitMVCViewWallTestsModelBusinessTransactionInput bc = null;
+			InitMVCViewWallTestsModelBusinessTransactionInput btInput = null;
 			if (dc != null)
 			{
-				bc = new InitMVCViewWallTestsModelBusinessTransactionInput();
-				ViewElementsServiceAdapter.Fill(bc, dc);
+				btInput = new InitMVCViewWallTestsModelBusinessTransactionInput();
+				ViewElementsServiceAdapter.Fill(btInput, dc);
 			}
-			return bc;
+			return btInput;
 		}
         
 		/// <summary>
@@ -215,13 +215,13 @@ namespace MDAUnitTests.Services.Implementation.ViewElements
 
 		public static InitTextAreaTestsModelBusinessTransactionInput Transform(InitTextAreaTestsModelRequestMessage dc)
 		{
-			InitTextAreaTestsModelBusinessTransactionInput bc = null;
+			InitTextAreaTestsModelBusinessTransactionInput btInput = null;
 			if (dc != null)
 			{
-				bc = new InitTextAreaTestsModelBusinessTransactionInput();
-				ViewElementsServiceAdapter.Fill(bc, dc);
+				btInput = new InitTextAreaTestsModelBusinessTransactionInput();
+				ViewElementsServiceAdapter.Fill(btInput, dc);
 			}
-			return bc;
+			return btInput;
 		}
         
 		/// <summary>
@@ -237,13 +237,13 @@ namespace MDAUnitTests.Services.Implementation.ViewElements
 
 		public static InitTextBoxPlaceHolderTestsModelBusinessTransactionInput Transform(InitTextBoxPlaceHolderTestsModelRequestMessage dc)
 		{
-			InitTextBoxPlaceHolderTestsModelBusinessTransactionInput bc = null;
+			InitTextBoxPlaceHolderTestsModelBusinessTransactionInput btInput = null;
 			if (dc != null)
 			{
-				bc = new InitTextBoxPlaceHolderTestsModelBusinessTransactionInput();
-				ViewElementsServiceAdapter.Fill(bc, dc);
+				btInput = new InitTextBoxPlaceHolderTestsModelBusinessTransactionInput();
+				ViewElementsServiceAdapter.Fill(btInput, dc);
 			}
-			return bc;
+			return btInput;
 		}
         
 		/// <summary>
@@ -259,13 +259,13 @@ namespace MDAUnitTests.Services.Implementation.ViewElements
 
 		public static InitModalDialogBoxTestsModelBusinessTransactionInput Transform(InitModalDialogBoxTestsModelRequestMessage dc)
 		{
-			InitModalDialogBoxTestsModelBusinessTransactionInput bc = null;
+			InitModalDialogBoxTestsModelBusinessTransactionInput btInput = null;
 			if (dc != null)
 			{
-				bc = new InitModalDialogBoxTestsModelBusinessTransactionInput();
-				ViewElementsServiceAdapter.Fill(bc, dc);
+				btInput = new InitModalDialogBoxTestsModelBusinessTransactionInput();
+				ViewElementsServiceAdapter.Fill(btInput, dc);
 			}
-			return bc;
+			return btInput;
 		}
         
 		/// <summary>
@@ -281,13 +281,13 @@ namespace MDAUnitTests.Services.Implementation.ViewElements
 
 		public static InitFlatTreeTestsModelBusinessTransactionInput Transform(InitFlatTreeTestsModelRequestMessage dc)
 		{
-			InitFlatTreeTestsModelBusinessTransactionInput bc = null;
+			InitFlatTreeTestsModelBusinessTransactionInput btInput = null;
 			if (dc != null)
 			{
-				bc = new InitFlatTreeTestsModelBusinessTransactionInput();
-				ViewElementsServiceAdapter.Fill(bc, dc);
+				btInput = new InitFlatTreeTestsModelBusinessTransactionInput();
+				ViewElementsServiceAdapter.Fill(btInput, dc);
 			}
-			return bc;
+			return btInput;
 		}
         
 		/// <summary>
@@ -303,13 +303,13 @@ namespace MDAUnitTests.Services.Implementation.ViewElements
 
 		public static InitNumericBoxTestsModelBusinessTransactionInput Transform(InitNumericBoxTestsModelRequestMessage dc)
 		{
-			InitNumericBoxTestsModelBusinessTransactionInput bc = null;
+			InitNumericBoxTestsModelBusinessTransactionInput btInput = null;
 			if (dc != null)
 			{
-				bc = new InitNumericBoxTestsModelBusinessTransactionInput();
-				ViewElementsServiceAdapter.Fill(bc, dc);
+				btInput = new InitNumericBoxTestsModelBusinessTransactionInput();
+				ViewElementsServiceAdapter.Fill(btInput, dc);
 			}
-			return bc;
+			return btInput;
 		}
         
 		/// <summary>
@@ -325,13 +325,13 @@ namespace MDAUnitTests.Services.Implementation.ViewElements
 
 		public static InitMVCViewSpanTestsModelBusinessTransactionInput Transform(InitMVCViewSpanTestsModelRequestMessage dc)
 		{
-			InitMVCViewSpanTestsModelBusinessTransactionInput bc = null;
+			InitMVCViewSpanTestsModelBusinessTransactionInput btInput = null;
 			if (dc != null)
 			{
-				bc = new InitMVCViewSpanTestsModelBusinessTransactionInput();
-				ViewElementsServiceAdapter.Fill(bc, dc);
+				btInput = new InitMVCViewSpanTestsModelBusinessTransactionInput();
+				ViewElementsServiceAdapter.Fill(btInput, dc);
 			}
-			return bc;
+			return btInput;
 		}
         
 		/// <summary>

@@ -54,7 +54,7 @@ namespace MDAUnitTests.Services.Implementation.ViewElements
             
             
 			// Create repository context
-			using (RepositoryContext entityRepositroy = new RepositoryContext())
+			using (RepositoryContext entityRepository = new RepositoryContext())
 			{
                 // Execute service data transaction
                 using (InitFlatTreeInfiniteScrollTestsModelBusinessTransaction transaction =
@@ -103,7 +103,7 @@ namespace MDAUnitTests.Services.Implementation.ViewElements
             
             
 			// Create repository context
-			using (RepositoryContext entityRepositroy = new RepositoryContext())
+			using (RepositoryContext entityRepository = new RepositoryContext())
 			{
                 // Execute service data transaction
                 using (InitFlatTreeTestsModelBusinessTransaction transaction =
@@ -145,7 +145,7 @@ namespace MDAUnitTests.Services.Implementation.ViewElements
             
             
 			// Create repository context
-			using (RepositoryContext entityRepositroy = new RepositoryContext())
+			using (RepositoryContext entityRepository = new RepositoryContext())
 			{
                 // Execute service data transaction
                 using (InitMVCViewWallTestsModelBusinessTransaction transaction =
@@ -186,7 +186,7 @@ namespace MDAUnitTests.Services.Implementation.ViewElements
             
             
 			// Create repository context
-			using (RepositoryContext entityRepositroy = new RepositoryContext())
+			using (RepositoryContext entityRepository = new RepositoryContext())
 			{
                 // Execute service data transaction
                 using (InitDateTimeBoxTestsModelBusinessTransaction transaction =
@@ -227,7 +227,7 @@ namespace MDAUnitTests.Services.Implementation.ViewElements
             
             
 			// Create repository context
-			using (RepositoryContext entityRepositroy = new RepositoryContext())
+			using (RepositoryContext entityRepository = new RepositoryContext())
 			{
                 // Execute service data transaction
                 using (InitModalDialogBoxTestsModelBusinessTransaction transaction =
@@ -267,7 +267,7 @@ namespace MDAUnitTests.Services.Implementation.ViewElements
             
             
 			// Create repository context
-			using (RepositoryContext entityRepositroy = new RepositoryContext())
+			using (RepositoryContext entityRepository = new RepositoryContext())
 			{
                 // Execute service data transaction
                 using (InitDataSheetWidgetTestsModelBusinessTransaction transaction =
@@ -306,7 +306,7 @@ namespace MDAUnitTests.Services.Implementation.ViewElements
             
             
 			// Create repository context
-			using (RepositoryContext entityRepositroy = new RepositoryContext())
+			using (RepositoryContext entityRepository = new RepositoryContext())
 			{
                 // Execute service data transaction
                 using (InitTextBoxPlaceHolderTestsModelBusinessTransaction transaction =
@@ -345,7 +345,7 @@ namespace MDAUnitTests.Services.Implementation.ViewElements
             
             
 			// Create repository context
-			using (RepositoryContext entityRepositroy = new RepositoryContext())
+			using (RepositoryContext entityRepository = new RepositoryContext())
 			{
                 // Execute service data transaction
                 using (InitNumericBoxTestsModelBusinessTransaction transaction =
@@ -384,7 +384,7 @@ namespace MDAUnitTests.Services.Implementation.ViewElements
             
             
 			// Create repository context
-			using (RepositoryContext entityRepositroy = new RepositoryContext())
+			using (RepositoryContext entityRepository = new RepositoryContext())
 			{
                 // Execute service data transaction
                 using (InitTextAreaTestsModelBusinessTransaction transaction =
@@ -423,7 +423,7 @@ namespace MDAUnitTests.Services.Implementation.ViewElements
             
             
 			// Create repository context
-			using (RepositoryContext entityRepositroy = new RepositoryContext())
+			using (RepositoryContext entityRepository = new RepositoryContext())
 			{
                 // Execute service data transaction
                 using (InitDecimalNumbersTestsModelBusinessTransaction transaction =
@@ -463,7 +463,7 @@ namespace MDAUnitTests.Services.Implementation.ViewElements
             
             
 			// Create repository context
-			using (RepositoryContext entityRepositroy = new RepositoryContext())
+			using (RepositoryContext entityRepository = new RepositoryContext())
 			{
                 // Execute service data transaction
                 using (InitHomePageModelBusinessTransaction transaction =
@@ -502,7 +502,7 @@ namespace MDAUnitTests.Services.Implementation.ViewElements
             
             
 			// Create repository context
-			using (RepositoryContext entityRepositroy = new RepositoryContext())
+			using (RepositoryContext entityRepository = new RepositoryContext())
 			{
                 // Execute service data transaction
                 using (InitMVCViewSpanTestsModelBusinessTransaction transaction =
@@ -541,7 +541,7 @@ namespace MDAUnitTests.Services.Implementation.ViewElements
             
             
 			// Create repository context
-			using (RepositoryContext entityRepositroy = new RepositoryContext())
+			using (RepositoryContext entityRepository = new RepositoryContext())
 			{
                 // Execute service data transaction
                 using (InitMvcViewCurrencyBoxTestsModelBusinessTransaction transaction =
@@ -582,7 +582,7 @@ namespace MDAUnitTests.Services.Implementation.ViewElements
             
             
 			// Create repository context
-			using (RepositoryContext entityRepositroy = new RepositoryContext())
+			using (RepositoryContext entityRepository = new RepositoryContext())
 			{
                 // Execute service data transaction
                 using (InitViewElementsPerformanceTestsModelBusinessTransaction transaction =
