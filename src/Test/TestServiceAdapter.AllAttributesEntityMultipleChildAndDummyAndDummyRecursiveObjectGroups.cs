@@ -59,9 +59,8 @@ namespace  MDAUnitTests.Services.Implementation.Test
         }
     
         /// <summary>
-        /// This direction sends no VersionNumber, although the reverse mapping reads one, so an
-        /// object that goes out and comes back through this pair arrives with the contract's
-        /// default version.
+        /// VersionNumber goes out with the audit fields through SetAuditFieldsInDataContract, and the
+        /// reverse mapping reads it back.
         /// </summary>
         public static AllAttributesEntityMultipleChildDataContract Transform(AllAttributesEntityMultipleChild ent)
         {
